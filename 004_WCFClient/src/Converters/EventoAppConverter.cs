@@ -1,5 +1,5 @@
 using DataSQLite.Models;
-using DataSQLite.Services;
+using DataSQLite.Servicos;
 using System;
 using System.Runtime.Remoting.Contexts;
 using System.Security.AccessControl;

@@ -2,6 +2,891 @@ namespace WCFClient.WebServicos {
     using System;
     
     
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IWebServicos", Namespace="http://tempuri.org/")]
+    public partial class WebServicos : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback AtualizarCadastroOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AtualizarCadastroCamposAdicionaisOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AtualizarCadastroLogisticaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RegistrarCadastroOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RegistrarCadastroCamposAdicionaisOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RegistrarCadastroLogisticaOperationCompleted;
+        
+        /// <remarks/>
+        public WebServicos() {
+            this.Url = System.Environment.GetEnvironmentVariable("WEBSERVICOS_URL") ?? "http://localhost:8090/WebServicos.svc";
+        }
+        
+        /// <remarks/>
+        public event AtualizarCadastroCompletedEventHandler AtualizarCadastroCompleted;
+        
+        /// <remarks/>
+        public event AtualizarCadastroCamposAdicionaisCompletedEventHandler AtualizarCadastroCamposAdicionaisCompleted;
+        
+        /// <remarks/>
+        public event AtualizarCadastroLogisticaCompletedEventHandler AtualizarCadastroLogisticaCompleted;
+        
+        /// <remarks/>
+        public event RegistrarCadastroCompletedEventHandler RegistrarCadastroCompleted;
+        
+        /// <remarks/>
+        public event RegistrarCadastroCamposAdicionaisCompletedEventHandler RegistrarCadastroCamposAdicionaisCompleted;
+        
+        /// <remarks/>
+        public event RegistrarCadastroLogisticaCompletedEventHandler RegistrarCadastroLogisticaCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/AtualizarCadastro", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void AtualizarCadastro([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WCFCadastro cadastro) {
+            this.Invoke("AtualizarCadastro", new object[] {
+                    cadastro});
+        }
+        
+        /// <remarks/>
+        public void AtualizarCadastroAsync(WCFCadastro cadastro) {
+            this.AtualizarCadastroAsync(cadastro, null);
+        }
+        
+        /// <remarks/>
+        public void AtualizarCadastroAsync(WCFCadastro cadastro, object userState) {
+            if ((this.AtualizarCadastroOperationCompleted == null)) {
+                this.AtualizarCadastroOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAtualizarCadastroOperationCompleted);
+            }
+            this.InvokeAsync("AtualizarCadastro", new object[] {
+                    cadastro}, this.AtualizarCadastroOperationCompleted, userState);
+        }
+        
+        private void OnAtualizarCadastroOperationCompleted(object arg) {
+            if ((this.AtualizarCadastroCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AtualizarCadastroCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/AtualizarCadastroCamposAdicionais", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void AtualizarCadastroCamposAdicionais([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WCFCadastroCamposAdicionais cadastroCamposAdicionais) {
+            this.Invoke("AtualizarCadastroCamposAdicionais", new object[] {
+                    cadastroCamposAdicionais});
+        }
+        
+        /// <remarks/>
+        public void AtualizarCadastroCamposAdicionaisAsync(WCFCadastroCamposAdicionais cadastroCamposAdicionais) {
+            this.AtualizarCadastroCamposAdicionaisAsync(cadastroCamposAdicionais, null);
+        }
+        
+        /// <remarks/>
+        public void AtualizarCadastroCamposAdicionaisAsync(WCFCadastroCamposAdicionais cadastroCamposAdicionais, object userState) {
+            if ((this.AtualizarCadastroCamposAdicionaisOperationCompleted == null)) {
+                this.AtualizarCadastroCamposAdicionaisOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAtualizarCadastroCamposAdicionaisOperationCompleted);
+            }
+            this.InvokeAsync("AtualizarCadastroCamposAdicionais", new object[] {
+                    cadastroCamposAdicionais}, this.AtualizarCadastroCamposAdicionaisOperationCompleted, userState);
+        }
+        
+        private void OnAtualizarCadastroCamposAdicionaisOperationCompleted(object arg) {
+            if ((this.AtualizarCadastroCamposAdicionaisCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AtualizarCadastroCamposAdicionaisCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/AtualizarCadastroLogistica", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void AtualizarCadastroLogistica([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WCFCadastroLogistica cadastroLogistica) {
+            this.Invoke("AtualizarCadastroLogistica", new object[] {
+                    cadastroLogistica});
+        }
+        
+        /// <remarks/>
+        public void AtualizarCadastroLogisticaAsync(WCFCadastroLogistica cadastroLogistica) {
+            this.AtualizarCadastroLogisticaAsync(cadastroLogistica, null);
+        }
+        
+        /// <remarks/>
+        public void AtualizarCadastroLogisticaAsync(WCFCadastroLogistica cadastroLogistica, object userState) {
+            if ((this.AtualizarCadastroLogisticaOperationCompleted == null)) {
+                this.AtualizarCadastroLogisticaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAtualizarCadastroLogisticaOperationCompleted);
+            }
+            this.InvokeAsync("AtualizarCadastroLogistica", new object[] {
+                    cadastroLogistica}, this.AtualizarCadastroLogisticaOperationCompleted, userState);
+        }
+        
+        private void OnAtualizarCadastroLogisticaOperationCompleted(object arg) {
+            if ((this.AtualizarCadastroLogisticaCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AtualizarCadastroLogisticaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarCadastro", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFCadastro BuscarCadastro([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarCadastro", new object[] {
+                    id});
+            return ((WCFCadastro)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarCadastroCamposAdicionais", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFCadastroCamposAdicionais BuscarCadastroCamposAdicionais([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarCadastroCamposAdicionais", new object[] {
+                    id});
+            return ((WCFCadastroCamposAdicionais)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarCadastroLogistica", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFCadastroLogistica BuscarCadastroLogistica([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarCadastroLogistica", new object[] {
+                    id});
+            return ((WCFCadastroLogistica)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarDataHoraServidor", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void BuscarDataHoraServidor(out System.DateTime BuscarDataHoraServidorResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool BuscarDataHoraServidorResultSpecified) {
+            object[] results = this.Invoke("BuscarDataHoraServidor", new object[0]);
+            BuscarDataHoraServidorResult = ((System.DateTime)(results[0]));
+            BuscarDataHoraServidorResultSpecified = ((bool)(results[1]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarEventoApp", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFEventoApp BuscarEventoApp([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string idApp, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroConfiguracao, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string nomePC, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numIP) {
+            object[] results = this.Invoke("BuscarEventoApp", new object[] {
+                    idApp, numeroConfiguracao, nomePC, numIP});
+            return ((WCFEventoApp)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarEventoAppArquivos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFEventoAppArquivos BuscarEventoAppArquivos([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarEventoAppArquivos", new object[] {
+                    id});
+            return ((WCFEventoAppArquivos)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarEventoAppAudio", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFEventoAppAudio BuscarEventoAppAudio([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarEventoAppAudio", new object[] {
+                    id});
+            return ((WCFEventoAppAudio)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarEventoAppGif", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFEventoAppGifs BuscarEventoAppGif([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarEventoAppGif", new object[] {
+                    id});
+            return ((WCFEventoAppGifs)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarEventoAppImagem", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFEventoAppImagem BuscarEventoAppImagem([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarEventoAppImagem", new object[] {
+                    id});
+            return ((WCFEventoAppImagem)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarEventoAppInfos", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFEventoAppInfos BuscarEventoAppInfos([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarEventoAppInfos", new object[] {
+                    id});
+            return ((WCFEventoAppInfos)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarEventoAppPorID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFEventoApp BuscarEventoAppPorID([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarEventoAppPorID", new object[] {
+                    id});
+            return ((WCFEventoApp)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/BuscarEventoAppVideo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WCFEventoAppVideo BuscarEventoAppVideo([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string id) {
+            object[] results = this.Invoke("BuscarEventoAppVideo", new object[] {
+                    id});
+            return ((WCFEventoAppVideo)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/ListarCadastros", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/WCFServicos.ViewModels")]
+        public WCFCadastro[] ListarCadastros([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string idEvento, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> dtHr, [System.Xml.Serialization.XmlIgnoreAttribute()] bool dtHrSpecified) {
+            object[] results = this.Invoke("ListarCadastros", new object[] {
+                    idEvento, dtHr, dtHrSpecified});
+            return ((WCFCadastro[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/RegistrarCadastro", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RegistrarCadastro([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WCFCadastro cadastro) {
+            this.Invoke("RegistrarCadastro", new object[] {
+                    cadastro});
+        }
+        
+        /// <remarks/>
+        public void RegistrarCadastroAsync(WCFCadastro cadastro) {
+            this.RegistrarCadastroAsync(cadastro, null);
+        }
+        
+        /// <remarks/>
+        public void RegistrarCadastroAsync(WCFCadastro cadastro, object userState) {
+            if ((this.RegistrarCadastroOperationCompleted == null)) {
+                this.RegistrarCadastroOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRegistrarCadastroOperationCompleted);
+            }
+            this.InvokeAsync("RegistrarCadastro", new object[] {
+                    cadastro}, this.RegistrarCadastroOperationCompleted, userState);
+        }
+        
+        private void OnRegistrarCadastroOperationCompleted(object arg) {
+            if ((this.RegistrarCadastroCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RegistrarCadastroCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/RegistrarCadastroCamposAdicionais", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RegistrarCadastroCamposAdicionais([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WCFCadastroCamposAdicionais cadastroCamposAdicionais) {
+            this.Invoke("RegistrarCadastroCamposAdicionais", new object[] {
+                    cadastroCamposAdicionais});
+        }
+        
+        /// <remarks/>
+        public void RegistrarCadastroCamposAdicionaisAsync(WCFCadastroCamposAdicionais cadastroCamposAdicionais) {
+            this.RegistrarCadastroCamposAdicionaisAsync(cadastroCamposAdicionais, null);
+        }
+        
+        /// <remarks/>
+        public void RegistrarCadastroCamposAdicionaisAsync(WCFCadastroCamposAdicionais cadastroCamposAdicionais, object userState) {
+            if ((this.RegistrarCadastroCamposAdicionaisOperationCompleted == null)) {
+                this.RegistrarCadastroCamposAdicionaisOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRegistrarCadastroCamposAdicionaisOperationCompleted);
+            }
+            this.InvokeAsync("RegistrarCadastroCamposAdicionais", new object[] {
+                    cadastroCamposAdicionais}, this.RegistrarCadastroCamposAdicionaisOperationCompleted, userState);
+        }
+        
+        private void OnRegistrarCadastroCamposAdicionaisOperationCompleted(object arg) {
+            if ((this.RegistrarCadastroCamposAdicionaisCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RegistrarCadastroCamposAdicionaisCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/RegistrarCadastroLogistica", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RegistrarCadastroLogistica([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WCFCadastroLogistica cadastroLogistica) {
+            this.Invoke("RegistrarCadastroLogistica", new object[] {
+                    cadastroLogistica});
+        }
+        
+        /// <remarks/>
+        public void RegistrarCadastroLogisticaAsync(WCFCadastroLogistica cadastroLogistica) {
+            this.RegistrarCadastroLogisticaAsync(cadastroLogistica, null);
+        }
+        
+        /// <remarks/>
+        public void RegistrarCadastroLogisticaAsync(WCFCadastroLogistica cadastroLogistica, object userState) {
+            if ((this.RegistrarCadastroLogisticaOperationCompleted == null)) {
+                this.RegistrarCadastroLogisticaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRegistrarCadastroLogisticaOperationCompleted);
+            }
+            this.InvokeAsync("RegistrarCadastroLogistica", new object[] {
+                    cadastroLogistica}, this.RegistrarCadastroLogisticaOperationCompleted, userState);
+        }
+        
+        private void OnRegistrarCadastroLogisticaOperationCompleted(object arg) {
+            if ((this.RegistrarCadastroLogisticaCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RegistrarCadastroLogisticaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/RegistrarLeitura", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void RegistrarLeitura([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] WCFLeitura leitura) {
+            this.Invoke("RegistrarLeitura", new object[] {
+                    leitura});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IWebServicos/VerificarAtualizacaoOnline", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void VerificarAtualizacaoOnline([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string idEventoApp, System.DateTime dtHr, [System.Xml.Serialization.XmlIgnoreAttribute()] bool dtHrSpecified, out bool VerificarAtualizacaoOnlineResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool VerificarAtualizacaoOnlineResultSpecified) {
+            object[] results = this.Invoke("VerificarAtualizacaoOnline", new object[] {
+                    idEventoApp, dtHr, dtHrSpecified});
+            VerificarAtualizacaoOnlineResult = ((bool)(results[0]));
+            VerificarAtualizacaoOnlineResultSpecified = ((bool)(results[1]));
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarCadastroAnexoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarCadastroAnexoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastroAnexo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastroAnexo)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarCadastroCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarCadastroCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastro Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastro)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarCadastroCamposAdicionaisCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarCadastroCamposAdicionaisCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastroCamposAdicionais Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastroCamposAdicionais)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarCadastroImagemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarCadastroImagemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastroImagem Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastroImagem)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarCadastroLogisticaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarCadastroLogisticaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastroLogistica Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastroLogistica)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarCadastroMensagemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarCadastroMensagemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFMensagemCadastro Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFMensagemCadastro)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarCadastroVideoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarCadastroVideoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastroVideo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastroVideo)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarDataHoraServidorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarDataHoraServidorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.DateTime BuscarDataHoraServidorResult {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool BuscarDataHoraServidorResultSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarEventoAppArquivosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarEventoAppArquivosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFEventoAppArquivos Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFEventoAppArquivos)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarEventoAppAudioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarEventoAppAudioCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFEventoAppAudio Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFEventoAppAudio)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarEventoAppCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarEventoAppCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFEventoApp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFEventoApp)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarEventoAppGifCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarEventoAppGifCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFEventoAppGifs Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFEventoAppGifs)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarEventoAppImagemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarEventoAppImagemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFEventoAppImagem Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFEventoAppImagem)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarEventoAppInfosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarEventoAppInfosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFEventoAppInfos Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFEventoAppInfos)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarEventoAppPorIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarEventoAppPorIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFEventoApp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFEventoApp)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BuscarEventoAppVideoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal BuscarEventoAppVideoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFEventoAppVideo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFEventoAppVideo)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ListarCadastroAnexoPorCadastroCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ListarCadastroAnexoPorCadastroCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastroAnexo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastroAnexo[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ListarCadastroMensagensCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ListarCadastroMensagensCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFMensagemCadastro[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFMensagemCadastro[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ListarCadastrosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ListarCadastrosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastro[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastro[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ListarCadastrosImagensCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ListarCadastrosImagensCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastroImagem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastroImagem[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ListarCadastrosVideosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ListarCadastrosVideosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFCadastroVideo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFCadastroVideo[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ListarImagensCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ListarImagensCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFImagem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFImagem[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ListarLeiturasPorEventoAppCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ListarLeiturasPorEventoAppCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFLeitura[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFLeitura[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ListarVideosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ListarVideosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public WCFVideo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFVideo[])(this.results[0]));
+            }
+        }
+    }
+    
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
