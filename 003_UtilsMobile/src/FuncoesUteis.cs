@@ -8,9 +8,11 @@ namespace UtilsMobile
     {
         public static DateTime BuscarHorarioBrasil()
         {
-            // The id is a Windows time zone name; on systems that only know IANA ids this lookup
-            // throws TimeZoneNotFoundException.
-            TimeZoneInfo horaLocalBrasil = TimeZoneInfo.FindSystemTimeZoneById("E. South America Standard Time");
+            // The id is a Windows time zone name; systems that only know IANA ids (Mono, Android)
+            // find the same zone as America/Sao_Paulo.
+            TimeZoneInfo horaLocalBrasil;
+            try { horaLocalBrasil = TimeZoneInfo.FindSystemTimeZoneById("E. South America Standard Time"); }
+            catch (TimeZoneNotFoundException) { horaLocalBrasil = TimeZoneInfo.FindSystemTimeZoneById("America/Sao_Paulo"); }
             return TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, horaLocalBrasil);
         }
 

@@ -109,8 +109,9 @@ namespace WCFClient.Servicos
         [System.Security.SecurityCritical]
         private static CloudBlobContainer GetCloudBlobContainer(string nomeContainer)
         {
-            // The connection string is parsed and a new client created on every call.
-            CloudBlobClient blobClient = CloudStorageAccount.Parse(chaveConta).CreateCloudBlobClient();
+            // The connection string (the setting AZURE_STORAGE_CONNECTION_STRING when set) is parsed and a
+            // new client created on every call.
+            CloudBlobClient blobClient = CloudStorageAccount.Parse(Environment.GetEnvironmentVariable("AZURE_STORAGE_CONNECTION_STRING") ?? chaveConta).CreateCloudBlobClient();
 
             //Instancia o container na qual o arquivo será recuperado.
             CloudBlobContainer blobContainer = blobClient.GetContainerReference(nomeContainer);

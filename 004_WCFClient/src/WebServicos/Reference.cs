@@ -53,7 +53,8 @@ namespace WCFClient.WebServicos {
         
         /// <remarks/>
         public void AtualizarCadastroAsync(WCFCadastro cadastro) {
-            this.AtualizarCadastroAsync(cadastro, null);
+            // Mono's InvokeAsync needs a distinct userState for each outstanding call.
+            this.AtualizarCadastroAsync(cadastro, new object());
         }
         
         /// <remarks/>
@@ -81,7 +82,8 @@ namespace WCFClient.WebServicos {
         
         /// <remarks/>
         public void AtualizarCadastroCamposAdicionaisAsync(WCFCadastroCamposAdicionais cadastroCamposAdicionais) {
-            this.AtualizarCadastroCamposAdicionaisAsync(cadastroCamposAdicionais, null);
+            // Mono's InvokeAsync needs a distinct userState for each outstanding call.
+            this.AtualizarCadastroCamposAdicionaisAsync(cadastroCamposAdicionais, new object());
         }
         
         /// <remarks/>
@@ -109,7 +111,8 @@ namespace WCFClient.WebServicos {
         
         /// <remarks/>
         public void AtualizarCadastroLogisticaAsync(WCFCadastroLogistica cadastroLogistica) {
-            this.AtualizarCadastroLogisticaAsync(cadastroLogistica, null);
+            // Mono's InvokeAsync needs a distinct userState for each outstanding call.
+            this.AtualizarCadastroLogisticaAsync(cadastroLogistica, new object());
         }
         
         /// <remarks/>
@@ -254,7 +257,8 @@ namespace WCFClient.WebServicos {
         
         /// <remarks/>
         public void RegistrarCadastroAsync(WCFCadastro cadastro) {
-            this.RegistrarCadastroAsync(cadastro, null);
+            // Mono's InvokeAsync needs a distinct userState for each outstanding call.
+            this.RegistrarCadastroAsync(cadastro, new object());
         }
         
         /// <remarks/>
@@ -282,7 +286,8 @@ namespace WCFClient.WebServicos {
         
         /// <remarks/>
         public void RegistrarCadastroCamposAdicionaisAsync(WCFCadastroCamposAdicionais cadastroCamposAdicionais) {
-            this.RegistrarCadastroCamposAdicionaisAsync(cadastroCamposAdicionais, null);
+            // Mono's InvokeAsync needs a distinct userState for each outstanding call.
+            this.RegistrarCadastroCamposAdicionaisAsync(cadastroCamposAdicionais, new object());
         }
         
         /// <remarks/>
@@ -310,7 +315,8 @@ namespace WCFClient.WebServicos {
         
         /// <remarks/>
         public void RegistrarCadastroLogisticaAsync(WCFCadastroLogistica cadastroLogistica) {
-            this.RegistrarCadastroLogisticaAsync(cadastroLogistica, null);
+            // Mono's InvokeAsync needs a distinct userState for each outstanding call.
+            this.RegistrarCadastroLogisticaAsync(cadastroLogistica, new object());
         }
         
         /// <remarks/>
