@@ -88,8 +88,7 @@ namespace APP01_Android
             Intent intent = new Intent(this, typeof(MenuActivity));
             intent.PutExtra("contLendo", true);
             intent.PutExtra("eventoAppNumeroConfiguracao", _numeroConfiguracao);
-            // _ultimaLeitura is never assigned in this class, so "ultimoLido" is always sent as
-            // null.
+            // Nothing was stored, so _ultimaLeitura stays unset and "ultimoLido" is sent as null.
             intent.PutExtra("ultimoLido", _ultimaLeitura);
             StartActivity(intent);
             Finish();
@@ -250,6 +249,7 @@ namespace APP01_Android
                     CodigoLido = _codBarraLido
                 };
                 _servicosLeituraLocal.Registrar(_leitura);
+                _ultimaLeitura = _codBarraLido;
                 return true;
             }
             catch (System.Exception e)

@@ -42,7 +42,7 @@ namespace APP01_Android
         private string _dirArquivos;
         private string _pastaimagens;
         private Timer _timerControleSoftware;
-        private TimeSpan _tempoDeEncerramento;
+        private DateTime _tempoDeEncerramento;
         private bool _acabouTempoDeUso;
         private DateTime _dtHrInicioPrograma;
         private EventoAppSync _servicosEventoAPPWeb;
@@ -519,10 +519,9 @@ namespace APP01_Android
             else
             {
                 TimeSpan tempoRet = TimeSpan.Zero;
-                // Compares times of day only. If the minute crosses midnight, the target becomes
-                // about 00:00:30 while now is 23:59:50, the result stays positive, and exit is
-                // delayed almost a day.
-                tempoRet = _tempoDeEncerramento - DateTime.Now.TimeOfDay;
+                // Compares full dates and times, so a minute that crosses midnight still ends on
+                // time.
+                tempoRet = _tempoDeEncerramento - DateTime.Now;
                 if (tempoRet.TotalSeconds < 0)
                 {
                     // Ends the whole process, not just this activity.
@@ -535,7 +534,7 @@ namespace APP01_Android
             // Setting this flag first makes later ticks skip the trigger checks, so the warning
             // toast is shown only once.
             _acabouTempoDeUso = true;
-            _tempoDeEncerramento = DateTime.Now.AddMinutes(1).TimeOfDay;
+            _tempoDeEncerramento = DateTime.Now.AddMinutes(1);
             RunOnUiThread(() =>
             {
                 Toast.MakeText(this, "Atenção! O seu tempo acabou, o programa será encerrado em 1min!", ToastLength.Long).Show();

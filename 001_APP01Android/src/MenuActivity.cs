@@ -67,7 +67,7 @@ namespace APP01_Android
             base.OnCreate(bundle);
 
             _dirArquivos = Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDocuments).AbsolutePath, "CaldaTra", "APP01");
-            _pastaimagens = Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDocuments).AbsolutePath, "CaldaTra", "APP01", "BelviNia");
+            _pastaimagens = Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDocuments).AbsolutePath, "CaldaTra", "APP01", "MoonImagens");
             _servicosEventoAppLocal = new EventoAppServicos(_dirArquivos);
             _servicosCadastroLocal = new CadastroServicos(_dirArquivos);
             _servicosLeituraLocal = new LeituraServicos(_dirArquivos);
@@ -457,7 +457,7 @@ namespace APP01_Android
             int tempoLeituraMinutos = 0;
 
             // A valid Info1 is a negative number of minutes, between -10080 and -1. Otherwise the
-            // window defaults to -30. The result is computed but not used further here.
+            // window defaults to -30. It is the window of the recent readings count.
             if (VerificarTempoLeitura())
             {
                 tempoLeituraMinutos = Convert.ToInt32(_eventoApp.Info1);
@@ -468,7 +468,7 @@ namespace APP01_Android
             }
 
             _qtdTotal = _servicosCadastroLocal.BuscarQtde(_eventoApp.IDEvento);
-            _qtdLeiturasRecentes = _servicosLeituraLocal.BuscarQtde(_eventoApp.IDEvento);
+            _qtdLeiturasRecentes = _servicosLeituraLocal.BuscarQtdeRecentes(_eventoApp.IDEvento, tempoLeituraMinutos);
             _qtdLeiturasPendentes = _servicosLeituraLocal.BuscarQtdePendentes(_eventoApp.IDEvento);
 
             //###### ADICIONANDO DATA DE ATUALIZACAO DE EVENTOS BAIXADOS PARA CADASTRO E LEITURAS ######
