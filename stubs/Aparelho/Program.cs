@@ -1,6 +1,6 @@
 // Aparelho substituto (não é um aparelho Android): carrega o assembly do app, inicia a activity
 // marcada com MainLauncher = true e lê comandos, um por linha, sobre a tela da frente:
-//   tap ID | type ID TEXTO | press ROTULO | scan CODIGO | back | quit
+//   tap ID | type ID TEXTO (troca o texto do campo) | press ROTULO | scan CODIGO | back | quit
 // Depois de cada comando, quando o app termina o seu trabalho, mostra a tela; cada toast aparece
 // na hora em que surge.
 using System;
@@ -97,8 +97,12 @@ namespace Aparelho
                 else if (comando == "tap")
                     view.Clicar();
                 else if (view is TextView campo && partes.Length > 2)
+                {
+                    // Apaga o que havia e digita letra por letra, como no teclado.
+                    campo.Text = "";
                     foreach (char letra in partes[2])
                         campo.Text = campo.Text + letra;
+                }
             }
             else
                 Escrever("(comandos: tap ID | type ID TEXTO | press ROTULO | scan CODIGO | back | quit)");
