@@ -89,52 +89,61 @@ namespace APP01_Android
 			public const int ImgCadastro = 2131034126;
 			
 			// aapt resource value: 0x7F05000F
-			public const int txtApp = 2131034127;
+			public const int lstPendentes = 2131034127;
 			
 			// aapt resource value: 0x7F050010
-			public const int txtAppNome = 2131034128;
+			public const int txtApp = 2131034128;
 			
 			// aapt resource value: 0x7F050011
-			public const int txtChaveEvento = 2131034129;
+			public const int txtAppNome = 2131034129;
 			
 			// aapt resource value: 0x7F050012
-			public const int txtCidadeEstado = 2131034130;
+			public const int txtChaveEvento = 2131034130;
 			
 			// aapt resource value: 0x7F050013
-			public const int txtDtHrSync = 2131034131;
+			public const int txtCidadeEstado = 2131034131;
 			
 			// aapt resource value: 0x7F050014
-			public const int txtEmpresa = 2131034132;
+			public const int txtCodigoNFC = 2131034132;
 			
 			// aapt resource value: 0x7F050015
-			public const int txtEvento = 2131034133;
+			public const int txtDtHrSync = 2131034133;
 			
 			// aapt resource value: 0x7F050016
-			public const int txtEventoNome = 2131034134;
+			public const int txtEmpresa = 2131034134;
 			
 			// aapt resource value: 0x7F050017
-			public const int txtIniciar = 2131034135;
+			public const int txtEvento = 2131034135;
 			
 			// aapt resource value: 0x7F050018
-			public const int txtLeiturasPendentes = 2131034136;
+			public const int txtEventoNome = 2131034136;
 			
 			// aapt resource value: 0x7F050019
-			public const int txtLeiturasRecentes = 2131034137;
+			public const int txtIniciar = 2131034137;
 			
 			// aapt resource value: 0x7F05001A
-			public const int txtNome = 2131034138;
+			public const int txtInstrucao = 2131034138;
 			
 			// aapt resource value: 0x7F05001B
-			public const int txtNomeCracha = 2131034139;
+			public const int txtLeiturasPendentes = 2131034139;
 			
 			// aapt resource value: 0x7F05001C
-			public const int txtTotalCadastros = 2131034140;
+			public const int txtLeiturasRecentes = 2131034140;
 			
 			// aapt resource value: 0x7F05001D
-			public const int txtUltSyncCadatro = 2131034141;
+			public const int txtNome = 2131034141;
 			
 			// aapt resource value: 0x7F05001E
-			public const int txtUltSyncLeitura = 2131034142;
+			public const int txtNomeCracha = 2131034142;
+			
+			// aapt resource value: 0x7F05001F
+			public const int txtTotalCadastros = 2131034143;
+			
+			// aapt resource value: 0x7F050020
+			public const int txtUltSyncCadatro = 2131034144;
+			
+			// aapt resource value: 0x7F050021
+			public const int txtUltSyncLeitura = 2131034145;
 			
 			private Id()
 			{
@@ -154,10 +163,19 @@ namespace APP01_Android
 			public const int inicial = 2130903042;
 			
 			// aapt resource value: 0x7F030003
-			public const int menulayout = 2130903043;
+			public const int instrucaonfc = 2130903043;
 			
 			// aapt resource value: 0x7F030004
-			public const int permissoeslayout = 2130903044;
+			public const int instrucaotecladonfc = 2130903044;
+			
+			// aapt resource value: 0x7F030005
+			public const int listapendentes = 2130903045;
+			
+			// aapt resource value: 0x7F030006
+			public const int menulayout = 2130903046;
+			
+			// aapt resource value: 0x7F030007
+			public const int permissoeslayout = 2130903047;
 			
 			private Layout()
 			{

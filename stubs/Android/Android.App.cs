@@ -24,6 +24,18 @@ namespace Android.App
     {
     }
 
+    public enum PendingIntentFlags
+    {
+    }
+
+    public class PendingIntent : Java.Lang.Object
+    {
+        public Intent Intent { get; private set; }
+
+        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) =>
+            new PendingIntent { Intent = intent };
+    }
+
     public class Activity : Context
     {
         public Intent Intent { get; set; }
@@ -34,8 +46,23 @@ namespace Android.App
         public View Conteudo { get; private set; }
 
         internal void Criar() => OnCreate(null);
+        internal void Retomar() => OnResume();
+        internal void Pausar() => OnPause();
+        public void EntregarIntent(Intent intent) => OnNewIntent(intent);
 
         protected virtual void OnCreate(Bundle savedInstanceState)
+        {
+        }
+
+        protected virtual void OnResume()
+        {
+        }
+
+        protected virtual void OnPause()
+        {
+        }
+
+        protected virtual void OnNewIntent(Intent intent)
         {
         }
 
@@ -57,7 +84,11 @@ namespace Android.App
 
         public void StartActivity(Intent intent) => Sistema.IniciarActivity(intent);
 
-        public void Finish() => Sistema.Pilha.Remove(this);
+        public void Finish()
+        {
+            Sistema.Pilha.Remove(this);
+            Sistema.AtualizarFrente();
+        }
 
         public virtual void OnBackPressed() => Finish();
 

@@ -28,10 +28,20 @@ namespace Android.Content
             Tipo = type;
         }
 
+        public Intent AddFlags(ActivityFlags flags) => this;
         public Intent PutExtra(string name, string value) { _extras[name] = value; return this; }
+        /// <summary>Um extra que o sistema põe (a tag NFC).</summary>
+        public Intent PorExtra(string name, Java.Lang.Object value) { _extras[name] = value; return this; }
+        public Java.Lang.Object GetParcelableExtra(string name) => _extras.TryGetValue(name, out object valor) ? valor as Java.Lang.Object : null;
         public Intent PutExtra(string name, bool value) { _extras[name] = value; return this; }
         public string GetStringExtra(string name) => _extras.TryGetValue(name, out object valor) ? valor as string : null;
         public bool GetBooleanExtra(string name, bool defaultValue) => _extras.TryGetValue(name, out object valor) && valor is bool b ? b : defaultValue;
+    }
+
+    [Flags]
+    public enum ActivityFlags
+    {
+        SingleTop = 0x20000000
     }
 
     public class DialogClickEventArgs : EventArgs

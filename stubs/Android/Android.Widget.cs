@@ -105,6 +105,16 @@ namespace Android.Widget
 
         public void AddTextChangedListener(ITextWatcher watcher) => _observadores.Add(watcher);
 
+        public event EventHandler<EditorActionEventArgs> EditorAction;
+
+        /// <summary>O Enter do teclado no campo.</summary>
+        public void Confirmar() => EditorAction?.Invoke(this, new EditorActionEventArgs());
+
+        public class EditorActionEventArgs : EventArgs
+        {
+            public bool Handled { get; set; }
+        }
+
         private class Editavel : Java.Lang.Object, IEditable
         {
             private readonly string _texto;
@@ -115,6 +125,29 @@ namespace Android.Widget
 
     public class EditText : TextView
     {
+    }
+
+    public interface IListAdapter
+    {
+        /// <summary>O texto de cada item, como a lista o mostra.</summary>
+        IEnumerable<string> Linhas { get; }
+    }
+
+    public class ArrayAdapter<T> : Java.Lang.Object, IListAdapter
+    {
+        private readonly IList<T> _itens;
+
+        public ArrayAdapter(Context context, int textViewResourceId, IList<T> objects)
+        {
+            _itens = objects;
+        }
+
+        public IEnumerable<string> Linhas => _itens.Select(i => i?.ToString());
+    }
+
+    public class ListView : ViewGroup
+    {
+        public IListAdapter Adapter { get; set; }
     }
 
     public class Button : TextView

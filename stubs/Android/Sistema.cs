@@ -91,7 +91,20 @@ namespace AndroidSubstituto
                 activity.Intent = intent;
                 Pilha.Add(activity);
                 activity.Criar();
+                AtualizarFrente();
             }, null);
+        }
+
+        private static Activity _daFrente;
+
+        /// <summary>Pausa a activity que saiu da frente e retoma a que ficou (OnPause/OnResume).</summary>
+        public static void AtualizarFrente()
+        {
+            if (Topo == _daFrente)
+                return;
+            _daFrente?.Pausar();
+            _daFrente = Topo;
+            _daFrente?.Retomar();
         }
 
         /// <summary>O nome de um recurso (campo de Resource.Layout, Resource.Id...) pelo seu número.</summary>

@@ -1,6 +1,7 @@
 // Aparelho substituto (não é um aparelho Android): carrega o assembly do app, inicia a activity
 // marcada com MainLauncher = true e lê comandos, um por linha, sobre a tela da frente:
-//   tap ID | type ID TEXTO (troca o texto do campo) | press ROTULO | scan CODIGO | back | quit
+//   tap ID | type ID TEXTO (troca o texto do campo) | enter ID (o Enter no campo) | press ROTULO |
+//   scan CODIGO | nfc HEX (uma tag NFC encosta no aparelho) | back | quit
 // Depois de cada comando, quando o app termina o seu trabalho, mostra a tela; cada toast aparece
 // na hora em que surge.
 using System;
@@ -82,6 +83,12 @@ namespace Aparelho
                 else
                     Sistema.Camera(comando == "scan" ? argumento : null);
             }
+            else if (comando == "nfc")
+            {
+                byte[] id = Enumerable.Range(0, argumento.Length / 2).Select(i => Convert.ToByte(argumento.Substring(2 * i, 2), 16)).ToArray();
+                if (!Android.Nfc.NfcAdapter.Aproximar(id))
+                    Escrever("(nenhuma tela está lendo NFC)");
+            }
             else if (comando == "back")
             {
                 if (Sistema.Dialogo != null)
@@ -89,13 +96,15 @@ namespace Aparelho
                 else
                     Sistema.Topo?.OnBackPressed();
             }
-            else if (comando == "tap" || comando == "type")
+            else if (comando == "tap" || comando == "type" || comando == "enter")
             {
                 View view = AcharView(partes[1]);
                 if (view == null || !Visivel(view) || !view.Enabled)
                     Escrever("(" + partes[1] + " não responde: " + (view == null ? "não está na tela" : !Visivel(view) ? "oculto" : "desabilitado") + ")");
                 else if (comando == "tap")
                     view.Clicar();
+                else if (comando == "enter" && view is TextView campoComEnter)
+                    campoComEnter.Confirmar();
                 else if (view is TextView campo && partes.Length > 2)
                 {
                     // Apaga o que havia e digita letra por letra, como no teclado.
@@ -105,7 +114,7 @@ namespace Aparelho
                 }
             }
             else
-                Escrever("(comandos: tap ID | type ID TEXTO | press ROTULO | scan CODIGO | back | quit)");
+                Escrever("(comandos: tap ID | type ID TEXTO | enter ID | press ROTULO | scan CODIGO | nfc HEX | back | quit)");
         }
 
         private static View AcharView(string nomeId)
@@ -173,6 +182,9 @@ namespace Aparelho
             if (!view.Enabled)
                 linha += " (desabilitado)";
             Console.WriteLine(linha);
+            if (view is ListView lista && lista.Adapter != null)
+                foreach (string item in lista.Adapter.Linhas)
+                    Console.WriteLine(new string(' ', 2 * nivel + 2) + "* " + item);
             if (view.Visibility != ViewStates.Gone)
                 foreach (View filho in view.Filhos)
                     MostrarView(filho, nivel + 1);

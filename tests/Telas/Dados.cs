@@ -14,9 +14,9 @@ namespace Testes.Telas
         public static XElement Infos(string info2 = "1", string info1 = "-60", string chave = "1234.5678.9012") =>
             Registro("EventoAppInfos", "ID", "INF-" + chave, "Info1", info1, "Info2", info2);
 
-        public static XElement Cadastro(string id, string nome, string codBarras, string urlFoto = "") =>
+        public static XElement Cadastro(string id, string nome, string codBarras, string urlFoto = "", string rfid125 = "") =>
             Registro("Cadastro", "ID", id, "IDEvento", "EV1", "Nome", nome, "NomeCracha", nome.Split(' ')[0], "Empresa", "Empresa " + id,
-                "EndCidade", "Campinas", "EndUF", "SP", "NumIDCodBarras", codBarras, "UrlFoto", urlFoto,
+                "EndCidade", "Campinas", "EndUF", "SP", "NumIDCodBarras", codBarras, "UrlFoto", urlFoto, "NumIDRFID125", rfid125,
                 "DtHrAtualizacao", "2026-11-01T10:00:00", "ServerSync", "2026-11-01T10:00:00");
     }
 }
