@@ -23,8 +23,12 @@ namespace Testes.Telas
         /// <summary>A pasta do app, onde ficam os bancos SQLite.</summary>
         public string PastaDoApp => Path.Combine(Armazenamento.Caminho, "Documents", "CaldaTra", "APP01");
 
-        public AparelhoNaMaquina()
+        private readonly string _relogio;
+
+        /// <summary>relogio: a data e hora em que o aparelho começa (faketime, dez vezes mais rápido).</summary>
+        public AparelhoNaMaquina(string relogio = null)
         {
+            _relogio = relogio;
             Iniciar();
         }
 
@@ -33,7 +37,8 @@ namespace Testes.Telas
         {
             Fechar();
             string pasta = Path.GetDirectoryName(typeof(AparelhoNaMaquina).Assembly.Location);
-            var inicio = new ProcessStartInfo("mono", "\"" + Path.Combine(pasta, "Aparelho.exe") + "\" \"" + Path.Combine(pasta, "APP01_Android.dll") + "\"")
+            string argumentos = "\"" + Path.Combine(pasta, "Aparelho.exe") + "\" \"" + Path.Combine(pasta, "APP01_Android.dll") + "\"";
+            var inicio = new ProcessStartInfo(_relogio == null ? "mono" : "faketime", _relogio == null ? argumentos : "-f \"@" + _relogio + " x5\" mono " + argumentos)
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,
@@ -54,6 +59,9 @@ namespace Testes.Telas
             _processo.StandardInput.Flush();
             return LerTela();
         }
+
+        /// <summary>Lê tudo o que o aparelho mostra até o app fechar.</summary>
+        public string LerAteFechar() => _processo.StandardOutput.ReadToEnd();
 
         /// <summary>Lê até o fim da próxima tela, ou até o app fechar.</summary>
         private string LerTela()

@@ -116,6 +116,20 @@ namespace Testes.Telas
         }
 
         [Fact]
+        public void EncerramentoDaVersaoDeTestesEsperaUmMinutoMesmoPassandoDaMeiaNoite()
+        {
+            using (new WebServicoNaMaquina(Dados.Evento("VERSAO_TESTES", desligarPC: true), Dados.Infos()))
+            using (var aparelho = new AparelhoNaMaquina("2026-12-13 23:58:45"))
+            {
+                aparelho.AbrirMenu();
+                aparelho.Fazer("press OK");
+                var relogio = System.Diagnostics.Stopwatch.StartNew();
+                Mostra("toast: Atenção! O seu tempo acabou, o programa será encerrado em 1min!", aparelho.LerAteFechar());
+                Assert.InRange(relogio.Elapsed.TotalSeconds, 9, 30);
+            }
+        }
+
+        [Fact]
         public void ApagarBancoPedeDuasConfirmacoes()
         {
             using (new WebServicoNaMaquina(Dados.Evento(), Dados.Infos()))
