@@ -82,6 +82,14 @@ namespace Testes.Telas
             return Fazer("tap txtIniciar");
         }
 
+        /// <summary>Abre o menu e baixa todos os cadastros.</summary>
+        public string AbrirMenuEBaixarCadastros()
+        {
+            AbrirMenu();
+            Fazer("tap btnBaixarCadastros");
+            return Fazer("press Todos");
+        }
+
         /// <summary>Guarda uma leitura direto no banco do app.</summary>
         public void GuardarLeitura(string codigo, DateTime quando, string idEvento = "EV1")
         {

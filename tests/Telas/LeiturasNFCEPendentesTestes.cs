@@ -15,9 +15,7 @@ namespace Testes.Telas
             using (new WebServicoNaMaquina(Dados.Evento(), Dados.Infos(), Dados.Cadastro("C1", "Ana Souza", "1001")))
             using (var aparelho = new AparelhoNaMaquina())
             {
-                aparelho.AbrirMenu();
-                aparelho.Fazer("tap btnBaixarCadastros");
-                aparelho.Fazer("press Todos");
+                aparelho.AbrirMenuEBaixarCadastros();
                 var leituras = new LeituraServicos(aparelho.PastaDoApp);
                 leituras.Registrar(new Leitura { ID = "L1", IDEvento = "EV1", CodigoLido = "1001", CadastroNome = "Ana Souza", DtHrLeitura = new DateTime(2026, 12, 1, 9, 30, 0), AtualizarWeb = true });
                 leituras.Registrar(new Leitura { ID = "L2", IDEvento = "EV1", CodigoLido = "7777", DtHrLeitura = new DateTime(2026, 12, 1, 9, 31, 0), AtualizarWeb = true });
@@ -43,9 +41,7 @@ namespace Testes.Telas
             using (new WebServicoNaMaquina(Dados.Evento(), Dados.Infos(info2: "2"), Dados.Cadastro("C1", "Ana Souza", "1001", rfid125: "04A1B2C3D4")))
             using (var aparelho = new AparelhoNaMaquina())
             {
-                aparelho.AbrirMenu();
-                aparelho.Fazer("tap btnBaixarCadastros");
-                aparelho.Fazer("press Todos");
+                aparelho.AbrirMenuEBaixarCadastros();
                 Mostra("== InstrucaoNFCActivity ==", aparelho.Fazer("tap btnIniciarLeituras"));
 
                 Mostra("txtNome TextView \"Ana Souza\"", aparelho.Fazer("nfc 04a1b2c3d4"));
@@ -74,9 +70,7 @@ namespace Testes.Telas
             using (new WebServicoNaMaquina(Dados.Evento(), Dados.Infos(info2: "3"), Dados.Cadastro("C1", "Ana Souza", "1001", rfid125: "04A1B2C3D4")))
             using (var aparelho = new AparelhoNaMaquina())
             {
-                aparelho.AbrirMenu();
-                aparelho.Fazer("tap btnBaixarCadastros");
-                aparelho.Fazer("press Todos");
+                aparelho.AbrirMenuEBaixarCadastros();
                 Mostra("== InstrucaoTecladoNFCActivity ==", aparelho.Fazer("tap btnIniciarLeituras"));
 
                 aparelho.Fazer("type txtCodigoNFC 04A1B2C3D4");

@@ -15,9 +15,7 @@ namespace Testes.Telas
             using (var servicos = new WebServicoNaMaquina(Dados.Evento(), Dados.Infos(), Dados.Cadastro("C1", "Ana Souza", "1001", foto), Dados.Cadastro("C2", "Bruno Lima", "1002")))
             using (var aparelho = new AparelhoNaMaquina())
             {
-                aparelho.AbrirMenu();
-                aparelho.Fazer("tap btnBaixarCadastros");
-                aparelho.Fazer("press Todos");
+                aparelho.AbrirMenuEBaixarCadastros();
                 Mostra("[câmera aberta]", aparelho.Fazer("tap btnIniciarLeituras"));
                 Mostra("(lanterna ligada)", aparelho.Fazer("tap cbbtnflash"));
 
