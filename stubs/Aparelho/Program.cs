@@ -117,17 +117,12 @@ namespace Aparelho
                 Escrever("(comandos: tap ID | type ID TEXTO | enter ID | press ROTULO | scan CODIGO | nfc HEX | back | quit)");
         }
 
-        private static View AcharView(string nomeId)
-        {
-            View raiz = Sistema.Camera != null ? Sistema.Scanner?.CustomOverlay : Sistema.Topo?.Conteudo;
-            return raiz?.Procurar(v => v.NomeId == nomeId);
-        }
+        /// <summary>As views da frente: o overlay da câmera aberta, ou as da activity do topo.</summary>
+        private static View Frente => Sistema.Camera != null ? Sistema.Scanner?.CustomOverlay : Sistema.Topo?.Conteudo;
 
-        private static bool Visivel(View view)
-        {
-            View raiz = Sistema.Camera != null ? Sistema.Scanner?.CustomOverlay : Sistema.Topo?.Conteudo;
-            return raiz != null && Caminho(raiz, view);
-        }
+        private static View AcharView(string nomeId) => Frente?.Procurar(v => v.NomeId == nomeId);
+
+        private static bool Visivel(View view) => Frente != null && Caminho(Frente, view);
 
         private static bool Caminho(View atual, View alvo)
         {
