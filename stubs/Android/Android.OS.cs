@@ -94,7 +94,11 @@ namespace Java.Lang
 
     public static class JavaSystem
     {
-        public static void Exit(int status) => System.Environment.Exit(status);
+        public static void Exit(int status)
+        {
+            AndroidSubstituto.Sistema.Avisar("[o app encerrou o processo]");
+            System.Environment.Exit(status);
+        }
     }
 }
 

@@ -60,8 +60,15 @@ namespace Testes.Telas
             return LerTela();
         }
 
-        /// <summary>Lê tudo o que o aparelho mostra até o app fechar.</summary>
-        public string LerAteFechar() => _processo.StandardOutput.ReadToEnd();
+        /// <summary>Lê o que o aparelho mostra até o app encerrar o processo (JavaSystem.Exit).</summary>
+        public string LerAteEncerrar()
+        {
+            var saida = new StringBuilder();
+            string linha;
+            while ((linha = _processo.StandardOutput.ReadLine()) != null && linha != "[o app encerrou o processo]")
+                saida.AppendLine(linha);
+            return saida.ToString();
+        }
 
         /// <summary>Lê até o fim da próxima tela, ou até o app fechar.</summary>
         private string LerTela()

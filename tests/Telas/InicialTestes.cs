@@ -124,7 +124,7 @@ namespace Testes.Telas
                 aparelho.AbrirMenu();
                 aparelho.Fazer("press OK");
                 var relogio = System.Diagnostics.Stopwatch.StartNew();
-                Mostra("toast: Atenção! O seu tempo acabou, o programa será encerrado em 1min!", aparelho.LerAteFechar());
+                Mostra("toast: Atenção! O seu tempo acabou, o programa será encerrado em 1min!", aparelho.LerAteEncerrar());
                 Assert.InRange(relogio.Elapsed.TotalSeconds, 9, 30);
             }
         }
