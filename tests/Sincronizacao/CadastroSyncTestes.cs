@@ -18,14 +18,12 @@ namespace Testes.Sincronizacao
         {
             string foto = EnviarBlob(AzureContainer.imagens, ".jpg", new byte[] { 7, 7 });
             using (var servicos = new WebServicoNaMaquina(
+                Registro("Cadastro", "ID", "C2", "IDEvento", "EV1", "Nome", "Bruno", "DtHrAtualizacao", "2026-03-01T10:00:00", "ServerSync", "2026-03-01T10:00:00"),
                 Registro("Cadastro", "ID", "C1", "IDEvento", "EV1", "Nome", "Ána Souza", "NumIDCodBarras", "111", "UrlFoto", foto,
                     "DtHrAtualizacao", "2026-01-01T10:00:00", "ServerSync", "2026-01-01T10:00:00"),
-                Registro("Cadastro", "ID", "C2", "IDEvento", "EV1", "Nome", "Bruno", "DtHrAtualizacao", "2026-03-01T10:00:00", "ServerSync", "2026-03-01T10:00:00"),
                 Registro("Cadastro", "ID", "C3", "IDEvento", "EV2", "Nome", "Outro evento", "ServerSync", "2026-03-01T10:00:00"),
                 Registro("CadastroCamposAdicionais", "ID", "C1", "CampoAdicional1", "Mesa 4"),
-                Registro("CadastroCamposAdicionais", "ID", "C2"),
-                Registro("CadastroLogistica", "ID", "C1", "Hotel", "Hotel Central"),
-                Registro("CadastroLogistica", "ID", "C2")))
+                Registro("CadastroLogistica", "ID", "C1", "Hotel", "Hotel Central")))
             using (var local = new PastaTemporaria())
             using (var fotos = new PastaTemporaria())
             {
@@ -46,7 +44,7 @@ namespace Testes.Sincronizacao
                 var bruno = servicos.Servidor.Registros("Cadastro").Single(c => (string)c.Element("ID") == "C2");
                 bruno.SetElementValue("DtHrAtualizacao", "2026-04-01T10:00:00");
                 bruno.SetElementValue("Nome", "Bruno Lima");
-                Assert.True(sync.SincronizarBD_DeWeb_ParaLocal("EV1", new DateTime(2026, 2, 1), local.Caminho, fotos.Caminho));
+                Assert.True(sync.SincronizarBD_DeWeb_ParaLocal("EV1", new DateTime(2026, 2, 1), local.Caminho, fotos.Caminho, true, true));
                 Assert.Equal("Bruno Lima", cadastros.Buscar("C2").Nome);
             }
         }
@@ -61,11 +59,14 @@ namespace Testes.Sincronizacao
             {
                 File.WriteAllBytes(Path.Combine(local.Caminho, "c1.png"), new byte[] { 9 });
                 var cadastros = new CadastroServicos(local.Caminho);
-                cadastros.Registrar(new Cadastro { ID = "C1", IDEvento = "EV1", Nome = "Ana", NomeFoto = "c1.png", CampoAdicional1 = "Mesa 1", Hotel = "Hotel A", AtualizarWeb = true });
+                cadastros.Registrar(new Cadastro { ID = "C1", IDEvento = "EV1", Nome = "Ana", NomeFoto = "c1.png", CampoAdicional1 = "Mesa 1", Hotel = "Hotel A", AtualizarWeb = true,
+                    EhPalestrante = true, DtHrAtualizacao = new DateTime(2026, 5, 1, 9, 30, 0), UtilizaAereo = true });
                 cadastros.Registrar(new Cadastro { ID = "C2", IDEvento = "EV1", Nome = "Bruno Lima", CampoAdicional1 = "Mesa 2", Hotel = "Hotel B", AtualizarWeb = true });
                 cadastros.Registrar(new Cadastro { ID = "C3", IDEvento = "EV1", Nome = "Sem mudança" });
 
-                Assert.Equal(string.Empty, new CadastroSync(local.Caminho).SincronizarBD_DeLocal_ParaWeb("EV1", false, true, true));
+                var antesDoEnvio = UtilsMobile.FuncoesUteis.BuscarHorarioBrasil().AddMinutes(-1);
+                var sync = new CadastroSync(local.Caminho);
+                Assert.Equal(string.Empty, sync.SincronizarBD_DeLocal_ParaWeb("EV1", false, true, true));
 
                 Func<string, string, string, string> campoNoServidor = (colecao, id, campo) =>
                 {
@@ -78,6 +79,11 @@ namespace Testes.Sincronizacao
                     return null;
                 };
                 Assert.Equal("Ana", campoNoServidor("Cadastro", "C1", "Nome"));
+                Assert.Equal("true", campoNoServidor("Cadastro", "C1", "EhPalestrante"));
+                Assert.Equal(new DateTime(2026, 5, 1, 9, 30, 0), DateTime.Parse(campoNoServidor("Cadastro", "C1", "DtHrAtualizacao")));
+                Assert.NotNull(campoNoServidor("Cadastro", "C1", "ServerSync"));
+                Assert.Equal("true", campoNoServidor("CadastroLogistica", "C1", "UtilizaAereo"));
+                Assert.Contains("C1", sync.ListarCadastrosWeb("EV1", antesDoEnvio).Select(c => c.ID));
                 Assert.Equal("Bruno Lima", campoNoServidor("Cadastro", "C2", "Nome"));
                 Assert.Equal("Mesa 1", campoNoServidor("CadastroCamposAdicionais", "C1", "CampoAdicional1"));
                 Assert.Equal("Mesa 2", campoNoServidor("CadastroCamposAdicionais", "C2", "CampoAdicional1"));

@@ -148,6 +148,20 @@ namespace WCFClient.Servicos
         {
             //Converte objeto para a Web.
             WCFCadastro cadastroWeb = CadastroConverter.Converter(cadastroLocal, lastServerSync);
+
+            // Without the Specified flags, the generated proxy leaves these value-type fields out
+            // of the request. A nullable field is sent only when it holds a value.
+            cadastroWeb.DataNascimentoSpecified = cadastroWeb.DataNascimento.HasValue;
+            cadastroWeb.DtHrAtualizacaoSpecified = true;
+            cadastroWeb.DtHrChegadaNoEventoSpecified = cadastroWeb.DtHrChegadaNoEvento.HasValue;
+            cadastroWeb.DtHrRegistroSpecified = true;
+            cadastroWeb.DtHrUltimoAcessoSpecified = true;
+            cadastroWeb.EhExpositorSpecified = true;
+            cadastroWeb.EhPalestranteSpecified = true;
+            cadastroWeb.EhStaffSpecified = true;
+            cadastroWeb.ExcluidoSpecified = true;
+            cadastroWeb.QtdeAcessosSpecified = true;
+            cadastroWeb.ServerSyncSpecified = true;
             
             //Existe uma foto a ser sincronizada com a web.
             if (!String.IsNullOrEmpty(cadastroLocal.NomeFoto))
@@ -167,6 +181,7 @@ namespace WCFClient.Servicos
             if (incluirLogistica)
             {
                 var cadastroLogisticaWeb = CadastroLogisticaConverter.Converter(cadastroLocal);
+                InformarCamposLogistica(cadastroLogisticaWeb);
 
                 _servicosWeb.RegistrarCadastroLogisticaAsync(cadastroLogisticaWeb);
             }
@@ -213,6 +228,7 @@ namespace WCFClient.Servicos
                 {
                     WCFCadastroLogistica newOne = new WCFCadastroLogistica() { ID = cadastroLocal.ID };
                     cadastroLogisticaWeb = CadastroLogisticaConverter.Converter(newOne, cadastroLocal);
+                    InformarCamposLogistica(cadastroLogisticaWeb);
                     _servicosWeb.RegistrarCadastroLogisticaAsync(cadastroLogisticaWeb);
                 }
                 else
@@ -222,6 +238,24 @@ namespace WCFClient.Servicos
                     _servicosWeb.AtualizarCadastroLogisticaAsync(cadastroLogisticaWeb);
                 }
             }
+        }
+
+        /// <summary>
+        /// Sets the Specified flags of a new logistics record, so the generated proxy sends its
+        /// value-type fields. A nullable field is sent only when it holds a value.
+        /// </summary>
+        private static void InformarCamposLogistica(WCFCadastroLogistica cadastroLogisticaWeb)
+        {
+            cadastroLogisticaWeb.DataVooIdaSpecified = cadastroLogisticaWeb.DataVooIda.HasValue;
+            cadastroLogisticaWeb.DataVooVoltaSpecified = cadastroLogisticaWeb.DataVooVolta.HasValue;
+            cadastroLogisticaWeb.DtHrCredenciamentoSpecified = cadastroLogisticaWeb.DtHrCredenciamento.HasValue;
+            cadastroLogisticaWeb.DtHrReceptivoAeroportoSpecified = cadastroLogisticaWeb.DtHrReceptivoAeroporto.HasValue;
+            cadastroLogisticaWeb.DtHrShuttleEventoSpecified = cadastroLogisticaWeb.DtHrShuttleEvento.HasValue;
+            cadastroLogisticaWeb.DtHrTransferInSpecified = cadastroLogisticaWeb.DtHrTransferIn.HasValue;
+            cadastroLogisticaWeb.DtHrTransferOutSpecified = cadastroLogisticaWeb.DtHrTransferOut.HasValue;
+            cadastroLogisticaWeb.UtilizaAereoSpecified = true;
+            cadastroLogisticaWeb.UtilizaCarroProprioSpecified = true;
+            cadastroLogisticaWeb.UtilizaPontoDeEncontroSpecified = true;
         }
 
         #endregion
@@ -244,17 +278,19 @@ namespace WCFClient.Servicos
             //Registra Campos Adicionais se existir.
             if (incluirCamposAdicionais)
             {
-                // Extra fields are read from the web by the same ID and merged into the local
-                // object before the single Registrar call.
+                // Extra fields are read from the web by the same ID and, when the web has them,
+                // merged into the local object before the single Registrar call.
                 var cadastroCamposAdicionaisWeb = _servicosWeb.BuscarCadastroCamposAdicionais(cadastroLocal.ID);
-                CadastroCamposAdicionaisConverter.Converter(cadastroLocal, cadastroCamposAdicionaisWeb);
+                if (cadastroCamposAdicionaisWeb != null)
+                    CadastroCamposAdicionaisConverter.Converter(cadastroLocal, cadastroCamposAdicionaisWeb);
             }
 
             //Registra dados de logística.
             if (incluirLogistica)
             {
                 var cadastroLogisticaWeb = _servicosWeb.BuscarCadastroLogistica(cadastroLocal.ID);
-                CadastroLogisticaConverter.Converter(cadastroLocal, cadastroLogisticaWeb);
+                if (cadastroLogisticaWeb != null)
+                    CadastroLogisticaConverter.Converter(cadastroLocal, cadastroLogisticaWeb);
             }
                         
             //Registra o cadastro na base de dados local.
@@ -277,14 +313,16 @@ namespace WCFClient.Servicos
             if (incluirCamposAdicionais)
             {
                 var cadastroCamposAdicionaisWeb = _servicosWeb.BuscarCadastroCamposAdicionais(cadastroLocal.ID);
-                cadastroLocal = CadastroCamposAdicionaisConverter.Converter(cadastroLocal, cadastroCamposAdicionaisWeb);
+                if (cadastroCamposAdicionaisWeb != null)
+                    cadastroLocal = CadastroCamposAdicionaisConverter.Converter(cadastroLocal, cadastroCamposAdicionaisWeb);
             }
 
             //Registra dados de logística.
             if (incluirLogistica)
             {
                 var cadastroLogisticaWeb = _servicosWeb.BuscarCadastroLogistica(cadastroLocal.ID);
-                CadastroLogisticaConverter.Converter(cadastroLocal, cadastroLogisticaWeb);
+                if (cadastroLogisticaWeb != null)
+                    CadastroLogisticaConverter.Converter(cadastroLocal, cadastroLogisticaWeb);
             }
 
             //Registra o cadastro na base de dados local.
