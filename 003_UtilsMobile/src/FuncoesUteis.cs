@@ -22,14 +22,14 @@ namespace UtilsMobile
 
             try
             {
-                // A relative path makes the Uri constructor throw, so the catch returns the input
-                // unchanged instead of the file name.
+                // A relative path makes the Uri constructor throw; the catch then takes the file
+                // name from the path itself.
                 Uri uri = new Uri(diretorio);
                 return Path.GetFileName(uri.LocalPath);
             }
             catch
             {
-                return diretorio;
+                return Path.GetFileName(diretorio);
             }
         }
 
@@ -39,9 +39,9 @@ namespace UtilsMobile
                 return "";
             try
             {
-                // Only spaces split the name, so a leading space gives an empty first part;
-                // First() then throws and the method returns "".
-                string primeiroNome = nomeCompleto.Split(' ')[0];
+                // Leading and trailing spaces are trimmed first; only a blank name leaves an empty
+                // first part, First() then throws and the method returns "".
+                string primeiroNome = nomeCompleto.Trim().Split(' ')[0];
 
 
                 var charPrimeiraLetra = primeiroNome.First();
