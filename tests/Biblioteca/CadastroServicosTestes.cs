@@ -25,6 +25,12 @@ namespace Testes.Biblioteca
                 Assert.Equal("C1", servicos.ListarPorNomeOuCodigo("JOSE ara", "EV1").Single().ID);
                 Assert.Equal("C1", servicos.ListarPorNomeOuCodigo("0012345678", "EV1").Single().ID);
                 Assert.Empty(servicos.ListarPorNomeOuCodigo("jose", "EV2"));
+
+                var renomeado = servicos.Buscar("C1");
+                renomeado.Nome = "Maria Lúcia";
+                Assert.Empty(servicos.Atualizar(renomeado));
+                Assert.Equal("C1", servicos.ListarPorNomeOuCodigo("maria lucia", "EV1").Single().ID);
+                Assert.Empty(servicos.ListarPorNomeOuCodigo("jose", "EV1"));
             }
         }
 

@@ -22,8 +22,11 @@ namespace Testes.Biblioteca
             Assert.Equal("Campo 'Mesa' obrigatório! .10", erros["CampoAdicional10"]);
 
             cadastro.CampoAdicional1 = new string('x', 251);
-            Assert.Equal("Máximo 250 caracteres", CadastroValidacao.Validar(cadastro, new EventoApp { Info45 = "on" }, campos)["CampoAdicional1"]);
+            Assert.Equal("Máximo 250 caracteres .1", CadastroValidacao.Validar(cadastro, new EventoApp { Info45 = "on" }, campos)["CampoAdicional1"]);
             Assert.Empty(CadastroValidacao.Validar(cadastro, null, campos));
+
+            cadastro.CampoAdicional10 = new string('x', 251);
+            Assert.Equal(campos, CadastroValidacao.Validar(cadastro, new EventoApp { Info45 = "on", Info63 = "on" }, campos).Keys.OrderBy(k => k));
         }
 
         [Fact]
@@ -37,6 +40,17 @@ namespace Testes.Biblioteca
             var erros = CadastroValidacao.Validar(acima, null, campos);
             Assert.Equal(new[] { "End_UF", "Nome", "NumIDRFID125" }, erros.Keys.OrderBy(k => k));
             Assert.Equal("Nome muito grande! Máximo 75 caracteres.", erros["Nome"]);
+
+            var pernas = new[] { "AeroportoOrigemIda", "AeroportoOrigemIda2", "CompanhiaAereaIda", "CompanhiaAereaVolta", "NumeroVooIda2", "NumeroVooVolta3", "ObservacoesVoosIda", "ObservacoesVoosRetorno", "VeiculoIda", "VeiculoVolta" };
+            var viagem = new Cadastro
+            {
+                Nome = "Ana", AeroportoOrigemIda = "GRUX", AeroportoOrigemIda2 = "GIGX",
+                CompanhiaAereaIda = new string('c', 26), CompanhiaAereaVolta = new string('c', 26),
+                NumeroVooIda2 = new string('1', 16), NumeroVooVolta3 = new string('1', 16),
+                ObservacoesVoosIda = new string('o', 251), ObservacoesVoosRetorno = new string('o', 251),
+                VeiculoIda = new string('v', 26), VeiculoVolta = new string('v', 26)
+            };
+            Assert.Equal(pernas, CadastroValidacao.Validar(viagem, null, pernas).Keys.OrderBy(k => k));
         }
 
         [Fact]

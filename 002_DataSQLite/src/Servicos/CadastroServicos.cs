@@ -241,8 +241,8 @@ namespace DataSQLite.Servicos
         }
 
         /// <summary>
-        /// Unlike Registrar, update does not refresh NomeFormatadoParaBusca or repeat the in-use
-        /// checks.
+        /// Unlike Registrar, update does not repeat the in-use checks; NomeFormatadoParaBusca is
+        /// refreshed from the name as at insert.
         /// </summary>
         public Dictionary<string, string> Atualizar(Cadastro cadastro, EventoApp appConfiguracoes = null, bool validar = false)
         {
@@ -252,7 +252,10 @@ namespace DataSQLite.Servicos
                 resultadoError = CadastroValidacao.Validar(cadastro, appConfiguracoes);
 
             if (resultadoError.Count <= 0)
+            {
+                cadastro.NomeFormatadoParaBusca = Formatacoes.FormataNomeParaBusca(cadastro.Nome);
                 _repositorio.Atualizar(cadastro);
+            }
 
             return resultadoError;
         }

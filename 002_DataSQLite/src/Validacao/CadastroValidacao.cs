@@ -12,8 +12,7 @@ namespace DataSQLite.Validacao
 	{
 		/// <summary>
 		/// Builds the full set of failures with the message as key and the field name as value.
-		/// Dictionary.Add throws on a repeated key, so two failures that carry the same message
-		/// text cannot both be recorded in one call.
+		/// Dictionary.Add throws on a repeated key, so each field's message text is distinct.
 		/// </summary>
 		internal static Dictionary<string, string> Validar(Cadastro cadastro, EventoApp configuracoes)
 		{
@@ -76,43 +75,43 @@ namespace DataSQLite.Validacao
 			
 			if (!string.IsNullOrEmpty(cadastro.Hotel) && cadastro.Hotel.Length > 75) { validacoes.Add("Nome do hotel muito grande! Máximo 75 caracteres.", "Hotel"); }
 			
-			// The three Ida legs and the three Volta legs share limits and message text. Only the
-			// field name in the value tells them apart.
-			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaIda) && cadastro.CompanhiaAereaIda.Length > 25) { validacoes.Add("Nome da companhia aérea muito grande! Máximo 25 caracteres.", "CompanhiaAereaIda"); }
-			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaIda2) && cadastro.CompanhiaAereaIda2.Length > 25) { validacoes.Add("Nome da companhia aérea muito grande! Máximo 25 caracteres.", "CompanhiaAereaIda2"); }
-			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaIda3) && cadastro.CompanhiaAereaIda3.Length > 25) { validacoes.Add("Nome da companhia aérea muito grande! Máximo 25 caracteres.", "CompanhiaAereaIda3"); }
+			// The three Ida legs and the three Volta legs share limits. The leg in parentheses keeps
+			// their messages distinct.
+			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaIda) && cadastro.CompanhiaAereaIda.Length > 25) { validacoes.Add("Nome da companhia aérea (ida) muito grande! Máximo 25 caracteres.", "CompanhiaAereaIda"); }
+			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaIda2) && cadastro.CompanhiaAereaIda2.Length > 25) { validacoes.Add("Nome da companhia aérea (ida 2) muito grande! Máximo 25 caracteres.", "CompanhiaAereaIda2"); }
+			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaIda3) && cadastro.CompanhiaAereaIda3.Length > 25) { validacoes.Add("Nome da companhia aérea (ida 3) muito grande! Máximo 25 caracteres.", "CompanhiaAereaIda3"); }
 
-			if (!string.IsNullOrEmpty(cadastro.NumeroVooIda) && cadastro.NumeroVooIda.Length > 15) { validacoes.Add("Número do vôo muito grande! Máximo 15 caracteres.", "NumeroVooIda"); }
-			if (!string.IsNullOrEmpty(cadastro.NumeroVooIda2) && cadastro.NumeroVooIda2.Length > 15) { validacoes.Add("Número do vôo muito grande! Máximo 15 caracteres.", "NumeroVooIda2"); }
-			if (!string.IsNullOrEmpty(cadastro.NumeroVooIda3) && cadastro.NumeroVooIda3.Length > 15) { validacoes.Add("Número do vôo muito grande! Máximo 15 caracteres.", "NumeroVooIda3"); }
+			if (!string.IsNullOrEmpty(cadastro.NumeroVooIda) && cadastro.NumeroVooIda.Length > 15) { validacoes.Add("Número do vôo (ida) muito grande! Máximo 15 caracteres.", "NumeroVooIda"); }
+			if (!string.IsNullOrEmpty(cadastro.NumeroVooIda2) && cadastro.NumeroVooIda2.Length > 15) { validacoes.Add("Número do vôo (ida 2) muito grande! Máximo 15 caracteres.", "NumeroVooIda2"); }
+			if (!string.IsNullOrEmpty(cadastro.NumeroVooIda3) && cadastro.NumeroVooIda3.Length > 15) { validacoes.Add("Número do vôo (ida 3) muito grande! Máximo 15 caracteres.", "NumeroVooIda3"); }
 
-			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemIda) && cadastro.AeroportoOrigemIda.Length > 3) { validacoes.Add("Aeroporto origem muito grande! Máximo 3 caracteres.", "AeroportoOrigemIda"); }
-			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemIda2) && cadastro.AeroportoOrigemIda2.Length > 3) { validacoes.Add("Aeroporto origem muito grande! Máximo 3 caracteres.", "AeroportoOrigemIda2"); }
-			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemIda3) && cadastro.AeroportoOrigemIda3.Length > 3) { validacoes.Add("Aeroporto origem muito grande! Máximo 3 caracteres.", "AeroportoOrigemIda3"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemIda) && cadastro.AeroportoOrigemIda.Length > 3) { validacoes.Add("Aeroporto origem (ida) muito grande! Máximo 3 caracteres.", "AeroportoOrigemIda"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemIda2) && cadastro.AeroportoOrigemIda2.Length > 3) { validacoes.Add("Aeroporto origem (ida 2) muito grande! Máximo 3 caracteres.", "AeroportoOrigemIda2"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemIda3) && cadastro.AeroportoOrigemIda3.Length > 3) { validacoes.Add("Aeroporto origem (ida 3) muito grande! Máximo 3 caracteres.", "AeroportoOrigemIda3"); }
 
-			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoIda) && cadastro.AeroportoDestinoIda.Length > 3) { validacoes.Add("Aeroporto destino muito grande! Máximo 3 caracteres.", "AeroportoDestinoIda"); }
-			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoIda2) && cadastro.AeroportoDestinoIda2.Length > 3) { validacoes.Add("Aeroporto destino muito grande! Máximo 3 caracteres.", "AeroportoDestinoIda2"); }
-			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoIda3) && cadastro.AeroportoDestinoIda3.Length > 3) { validacoes.Add("Aeroporto destino muito grande! Máximo 3 caracteres.", "AeroportoDestinoIda3"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoIda) && cadastro.AeroportoDestinoIda.Length > 3) { validacoes.Add("Aeroporto destino (ida) muito grande! Máximo 3 caracteres.", "AeroportoDestinoIda"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoIda2) && cadastro.AeroportoDestinoIda2.Length > 3) { validacoes.Add("Aeroporto destino (ida 2) muito grande! Máximo 3 caracteres.", "AeroportoDestinoIda2"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoIda3) && cadastro.AeroportoDestinoIda3.Length > 3) { validacoes.Add("Aeroporto destino (ida 3) muito grande! Máximo 3 caracteres.", "AeroportoDestinoIda3"); }
 
-			if (!string.IsNullOrEmpty(cadastro.VeiculoIda) && cadastro.VeiculoIda.Length > 25) { validacoes.Add("Nome veículo muito grande! Máximo 25 caracteres.", "VeiculoIda"); }
+			if (!string.IsNullOrEmpty(cadastro.VeiculoIda) && cadastro.VeiculoIda.Length > 25) { validacoes.Add("Nome veículo (ida) muito grande! Máximo 25 caracteres.", "VeiculoIda"); }
 
-			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaVolta) && cadastro.CompanhiaAereaVolta.Length > 25) { validacoes.Add("Nome da companhia aérea muito grande! Máximo 25 caracteres.", "CompanhiaAereaVolta"); }
-			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaVolta2) && cadastro.CompanhiaAereaVolta2.Length > 25) { validacoes.Add("Nome da companhia aérea muito grande! Máximo 25 caracteres.", "CompanhiaAereaVolta2"); }
-			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaVolta3) && cadastro.CompanhiaAereaVolta3.Length > 25) { validacoes.Add("Nome da companhia aérea muito grande! Máximo 25 caracteres.", "CompanhiaAereaVolta3"); }
+			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaVolta) && cadastro.CompanhiaAereaVolta.Length > 25) { validacoes.Add("Nome da companhia aérea (volta) muito grande! Máximo 25 caracteres.", "CompanhiaAereaVolta"); }
+			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaVolta2) && cadastro.CompanhiaAereaVolta2.Length > 25) { validacoes.Add("Nome da companhia aérea (volta 2) muito grande! Máximo 25 caracteres.", "CompanhiaAereaVolta2"); }
+			if (!string.IsNullOrEmpty(cadastro.CompanhiaAereaVolta3) && cadastro.CompanhiaAereaVolta3.Length > 25) { validacoes.Add("Nome da companhia aérea (volta 3) muito grande! Máximo 25 caracteres.", "CompanhiaAereaVolta3"); }
 
-			if (!string.IsNullOrEmpty(cadastro.NumeroVooVolta) && cadastro.NumeroVooVolta.Length > 15) { validacoes.Add("Número do vôo muito grande! Máximo 15 caracteres.", "NumeroVooVolta"); }
-			if (!string.IsNullOrEmpty(cadastro.NumeroVooVolta2) && cadastro.NumeroVooVolta2.Length > 15) { validacoes.Add("Número do vôo muito grande! Máximo 15 caracteres.", "NumeroVooVolta2"); }
-			if (!string.IsNullOrEmpty(cadastro.NumeroVooVolta3) && cadastro.NumeroVooVolta3.Length > 15) { validacoes.Add("Número do vôo muito grande! Máximo 15 caracteres.", "NumeroVooVolta3"); }
+			if (!string.IsNullOrEmpty(cadastro.NumeroVooVolta) && cadastro.NumeroVooVolta.Length > 15) { validacoes.Add("Número do vôo (volta) muito grande! Máximo 15 caracteres.", "NumeroVooVolta"); }
+			if (!string.IsNullOrEmpty(cadastro.NumeroVooVolta2) && cadastro.NumeroVooVolta2.Length > 15) { validacoes.Add("Número do vôo (volta 2) muito grande! Máximo 15 caracteres.", "NumeroVooVolta2"); }
+			if (!string.IsNullOrEmpty(cadastro.NumeroVooVolta3) && cadastro.NumeroVooVolta3.Length > 15) { validacoes.Add("Número do vôo (volta 3) muito grande! Máximo 15 caracteres.", "NumeroVooVolta3"); }
 
-			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemVolta) && cadastro.AeroportoOrigemVolta.Length > 3) { validacoes.Add("Aeroporto origem muito grande! Máximo 3 caracteres.", "AeroportoOrigemVolta"); }
-			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemVolta2) && cadastro.AeroportoOrigemVolta2.Length > 3) { validacoes.Add("Aeroporto origem muito grande! Máximo 3 caracteres.", "AeroportoOrigemVolta2"); }
-			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemVolta3) && cadastro.AeroportoOrigemVolta3.Length > 3) { validacoes.Add("Aeroporto origem muito grande! Máximo 3 caracteres.", "AeroportoOrigemVolta3"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemVolta) && cadastro.AeroportoOrigemVolta.Length > 3) { validacoes.Add("Aeroporto origem (volta) muito grande! Máximo 3 caracteres.", "AeroportoOrigemVolta"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemVolta2) && cadastro.AeroportoOrigemVolta2.Length > 3) { validacoes.Add("Aeroporto origem (volta 2) muito grande! Máximo 3 caracteres.", "AeroportoOrigemVolta2"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoOrigemVolta3) && cadastro.AeroportoOrigemVolta3.Length > 3) { validacoes.Add("Aeroporto origem (volta 3) muito grande! Máximo 3 caracteres.", "AeroportoOrigemVolta3"); }
 
-			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoVolta) && cadastro.AeroportoDestinoVolta.Length > 3) { validacoes.Add("Aeroporto destino muito grande! Máximo 3 caracteres.", "AeroportoDestinoVolta"); }
-			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoVolta2) && cadastro.AeroportoDestinoVolta2.Length > 3) { validacoes.Add("Aeroporto destino muito grande! Máximo 3 caracteres.", "AeroportoDestinoVolta2"); }
-			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoVolta3) && cadastro.AeroportoDestinoVolta3.Length > 3) { validacoes.Add("Aeroporto destino muito grande! Máximo 3 caracteres.", "AeroportoDestinoVolta3"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoVolta) && cadastro.AeroportoDestinoVolta.Length > 3) { validacoes.Add("Aeroporto destino (volta) muito grande! Máximo 3 caracteres.", "AeroportoDestinoVolta"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoVolta2) && cadastro.AeroportoDestinoVolta2.Length > 3) { validacoes.Add("Aeroporto destino (volta 2) muito grande! Máximo 3 caracteres.", "AeroportoDestinoVolta2"); }
+			if (!string.IsNullOrEmpty(cadastro.AeroportoDestinoVolta3) && cadastro.AeroportoDestinoVolta3.Length > 3) { validacoes.Add("Aeroporto destino (volta 3) muito grande! Máximo 3 caracteres.", "AeroportoDestinoVolta3"); }
 
-			if (!string.IsNullOrEmpty(cadastro.VeiculoVolta) && cadastro.VeiculoVolta.Length > 25) { validacoes.Add("Nome veículo muito grande! Máximo 25 caracteres.", "VeiculoVolta"); }
+			if (!string.IsNullOrEmpty(cadastro.VeiculoVolta) && cadastro.VeiculoVolta.Length > 25) { validacoes.Add("Nome veículo (volta) muito grande! Máximo 25 caracteres.", "VeiculoVolta"); }
 			
 			if (!string.IsNullOrEmpty(cadastro.InformacoesHospedagem) && cadastro.InformacoesHospedagem.Length > 250) { validacoes.Add("Informações de hospedagem muito grande! Máximo 250 caracteres.", "InformacoesHospedagem"); }
 			
@@ -122,9 +121,9 @@ namespace DataSQLite.Validacao
 			
 			if (!string.IsNullOrEmpty(cadastro.HotelNumeroQuarto) && cadastro.HotelNumeroQuarto.Length > 50) { validacoes.Add("Número do quarto muito grande! Máximo 50 caracteres.", "HotelNumeroQuarto"); }
 			
-			if (!string.IsNullOrEmpty(cadastro.ObservacoesVoosIda) && cadastro.ObservacoesVoosIda.Length > 250) { validacoes.Add("Observações muito grande! Máximo 250 caracteres.", "ObservacoesVoosIda"); }
+			if (!string.IsNullOrEmpty(cadastro.ObservacoesVoosIda) && cadastro.ObservacoesVoosIda.Length > 250) { validacoes.Add("Observações (ida) muito grande! Máximo 250 caracteres.", "ObservacoesVoosIda"); }
 			
-			if (!string.IsNullOrEmpty(cadastro.ObservacoesVoosRetorno) && cadastro.ObservacoesVoosRetorno.Length > 250) { validacoes.Add("Observações muito grande! Máximo 250 caracteres.", "ObservacoesVoosRetorno"); }
+			if (!string.IsNullOrEmpty(cadastro.ObservacoesVoosRetorno) && cadastro.ObservacoesVoosRetorno.Length > 250) { validacoes.Add("Observações (retorno) muito grande! Máximo 250 caracteres.", "ObservacoesVoosRetorno"); }
 			
 			if (!string.IsNullOrEmpty(cadastro.ETicketsOuNumLocalizadores) && cadastro.ETicketsOuNumLocalizadores.Length > 75) { validacoes.Add("Número muito grande! Máximo 75 caracteres.", "ETicketsOuNumLocalizadores"); }
 
@@ -141,7 +140,7 @@ namespace DataSQLite.Validacao
 				if (configuracoes.Info45 == "on" && configuracoes.Info44 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional1))
 				{
 					// The trailing ".1" through ".10" keeps each required message distinct even
-					// when two fields share a label.
+					// when two fields share a label; the length messages carry it too.
 					validacoes.Add("Campo '" + configuracoes.Info1 + "' obrigatório! .1", "CampoAdicional1");
 				}
 				// Empty and too-long are mutually exclusive, so an extra field yields at most one
@@ -149,7 +148,7 @@ namespace DataSQLite.Validacao
 				// required.
 				if (configuracoes.Info45 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional1) && cadastro.CampoAdicional1.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional1");
+					validacoes.Add("Máximo 250 caracteres .1", "CampoAdicional1");
 				}
 
 				if (configuracoes.Info47 == "on" && configuracoes.Info46 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional2))
@@ -158,7 +157,7 @@ namespace DataSQLite.Validacao
 				}
 				if (configuracoes.Info47 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional2) && cadastro.CampoAdicional2.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional2");
+					validacoes.Add("Máximo 250 caracteres .2", "CampoAdicional2");
 				}
 				if (configuracoes.Info49 == "on" && configuracoes.Info48 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional3))
 				{
@@ -166,7 +165,7 @@ namespace DataSQLite.Validacao
 				}
 				if (configuracoes.Info49 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional3) && cadastro.CampoAdicional3.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional3");
+					validacoes.Add("Máximo 250 caracteres .3", "CampoAdicional3");
 				}
 				if (configuracoes.Info51 == "on" && configuracoes.Info50 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional4))
 				{
@@ -174,7 +173,7 @@ namespace DataSQLite.Validacao
 				}
 				if (configuracoes.Info51 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional4) && cadastro.CampoAdicional4.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional4");
+					validacoes.Add("Máximo 250 caracteres .4", "CampoAdicional4");
 				}
 				if (configuracoes.Info53 == "on" && configuracoes.Info52 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional5))
 				{
@@ -182,7 +181,7 @@ namespace DataSQLite.Validacao
 				}
 				if (configuracoes.Info53 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional5) && cadastro.CampoAdicional5.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional5");
+					validacoes.Add("Máximo 250 caracteres .5", "CampoAdicional5");
 				}
 				if (configuracoes.Info55 == "on" && configuracoes.Info54 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional6))
 				{
@@ -190,7 +189,7 @@ namespace DataSQLite.Validacao
 				}
 				if (configuracoes.Info55 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional6) && cadastro.CampoAdicional6.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional6");
+					validacoes.Add("Máximo 250 caracteres .6", "CampoAdicional6");
 				}
 				if (configuracoes.Info57 == "on" && configuracoes.Info56 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional7))
 				{
@@ -198,7 +197,7 @@ namespace DataSQLite.Validacao
 				}
 				if (configuracoes.Info57 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional7) && cadastro.CampoAdicional7.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional7");
+					validacoes.Add("Máximo 250 caracteres .7", "CampoAdicional7");
 				}
 				if (configuracoes.Info59 == "on" && configuracoes.Info58 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional8))
 				{
@@ -206,7 +205,7 @@ namespace DataSQLite.Validacao
 				}
 				if (configuracoes.Info59 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional8) && cadastro.CampoAdicional8.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional8");
+					validacoes.Add("Máximo 250 caracteres .8", "CampoAdicional8");
 				}
 				if (configuracoes.Info61 == "on" && configuracoes.Info60 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional9))
 				{
@@ -214,7 +213,7 @@ namespace DataSQLite.Validacao
 				}
 				if (configuracoes.Info61 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional9) && cadastro.CampoAdicional9.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional9");
+					validacoes.Add("Máximo 250 caracteres .9", "CampoAdicional9");
 				}
 				if (configuracoes.Info63 == "on" && configuracoes.Info62 == "on" && string.IsNullOrEmpty(cadastro.CampoAdicional10))
 				{
@@ -222,7 +221,7 @@ namespace DataSQLite.Validacao
 				}
 				if (configuracoes.Info63 == "on" && !string.IsNullOrEmpty(cadastro.CampoAdicional10) && cadastro.CampoAdicional10.Length > 250)
 				{
-					validacoes.Add("Máximo 250 caracteres", "CampoAdicional10");
+					validacoes.Add("Máximo 250 caracteres .10", "CampoAdicional10");
 				}
 			}
 
