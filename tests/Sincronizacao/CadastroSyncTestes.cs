@@ -97,6 +97,25 @@ namespace Testes.Sincronizacao
             }
         }
 
+        [Fact]
+        public void FalhaAoGravarNaWebMantemOCadastroPendente()
+        {
+            using (var servicos = new WebServicoNaMaquina(Registro("Cadastro", "ID", "C2", "IDEvento", "EV1", "Nome", "Bruno")))
+            using (var local = new PastaTemporaria())
+            {
+                var cadastros = new CadastroServicos(local.Caminho);
+                cadastros.Registrar(new Cadastro { ID = "C1", IDEvento = "EV1", Nome = "Ana", AtualizarWeb = true });
+                cadastros.Registrar(new Cadastro { ID = "C2", IDEvento = "EV1", Nome = "Bruno Lima", AtualizarWeb = true });
+
+                servicos.RecusarGravacoes();
+                string erros = new CadastroSync(local.Caminho).SincronizarBD_DeLocal_ParaWeb("EV1");
+
+                Assert.Contains("Ana: ", erros);
+                Assert.Contains("Bruno Lima: ", erros);
+                Assert.Equal(2, cadastros.BuscarQtdePendentes("EV1"));
+            }
+        }
+
         private static string Valor(XElement registro, string campo)
         {
             var elemento = registro.Elements().FirstOrDefault(e => e.Name.LocalName == campo);

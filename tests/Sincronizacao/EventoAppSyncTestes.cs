@@ -49,7 +49,8 @@ namespace Testes.Sincronizacao
             string arquivo = EnviarBlob(AzureContainer.arquivos, ".pdf", new byte[] { 5 });
             string video = EnviarBlob(AzureContainer.videos, ".mp4", new byte[] { 6 });
             using (var servicos = new WebServicoNaMaquina(
-                Registro("EventoApp", "IDEventoAppPC", "EA1-PC", "IDEventoApp", "EA1", "DtHrUltAtualizacaoOnline", "2026-06-01T12:00:00"),
+                Registro("EventoApp", "IDEventoAppPC", "EA1-PC", "IDEventoApp", "EA1", "DtHrUltAtualizacaoOnline", "2026-06-01T12:00:00", "FonteUrl", fonte,
+                    "IDAppAudios", "AU", "IDAppGifs", "GI", "IDAppImagens", "IM", "IDAppVideos", "VI", "IDAppArquivos", "AR"),
                 Registro("EventoAppAudio", "ID", "AU", "Audio20", audio),
                 Registro("EventoAppGif", "ID", "GI", "Gif7", gif),
                 Registro("EventoAppImagem", "ID", "IM", "Imagem75", imagem),
@@ -59,14 +60,14 @@ namespace Testes.Sincronizacao
             using (var publicos = new PastaTemporaria())
             {
                 var sync = new EventoAppSync(privados.Caminho);
-                var evento = new DataSQLite.Models.EventoApp { IDEventoApp = "EA1", IDEventoAppPC = "EA1-PC", FonteUrl = fonte,
-                    IDAppAudios = "AU", IDAppGifs = "GI", IDAppImagens = "IM", IDAppVideos = "VI", IDAppArquivos = "AR",
+                var evento = new DataSQLite.Models.EventoApp { IDEventoApp = "EA1", IDEventoAppPC = "EA1-PC", IDAppAudios = "AU-antigo",
                     DtHrUltAtualizacaoOnline = new DateTime(2026, 6, 1, 12, 0, 0) };
                 Assert.False(sync.VerificarAtualizacaoOnline(evento, privados.Caminho, publicos.Caminho));
-                Assert.Equal(fonte, evento.FonteUrl);
+                Assert.Null(evento.FonteUrl);
 
                 evento.DtHrUltAtualizacaoOnline = new DateTime(2026, 5, 1);
                 Assert.True(sync.VerificarAtualizacaoOnline(evento, privados.Caminho, publicos.Caminho));
+                Assert.Equal(new DateTime(2026, 6, 1, 12, 0, 0), evento.DtHrUltAtualizacaoOnline);
                 Assert.True(sync.BaixarArquivos(evento, privados.Caminho));
 
                 Assert.Equal(new byte[] { 1 }, File.ReadAllBytes(evento.FonteUrl));
@@ -76,6 +77,7 @@ namespace Testes.Sincronizacao
                 Assert.Equal(new byte[] { 5 }, File.ReadAllBytes(evento.Arquivo25));
                 Assert.Equal(new byte[] { 6 }, File.ReadAllBytes(evento.Video50));
                 Assert.Equal(publicos.Caminho, Path.GetDirectoryName(evento.Video50));
+                Assert.Equal(video, evento.Video1);
                 Assert.Equal(string.Empty, evento.Audio1);
             }
         }

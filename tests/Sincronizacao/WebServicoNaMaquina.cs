@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Xml.Linq;
 using WCFClient.Servicos;
 using WebServicosSubstituto;
@@ -16,14 +18,11 @@ namespace Testes.Sincronizacao
     {
         public PastaTemporaria Pasta { get; } = new PastaTemporaria();
         public Servidor Servidor { get; }
+        private HttpListener _intermediario;
 
         public WebServicoNaMaquina(params XElement[] registros)
         {
-            var porta = new TcpListener(IPAddress.Loopback, 0);
-            porta.Start();
-            int numero = ((IPEndPoint)porta.LocalEndpoint).Port;
-            porta.Stop();
-
+            int numero = PortaLivre();
             string arquivo = Path.Combine(Pasta.Caminho, "dados.xml");
             new XElement("Dados", registros).Save(arquivo);
             Servidor = new Servidor(numero, arquivo);
@@ -31,6 +30,58 @@ namespace Testes.Sincronizacao
 
             Environment.SetEnvironmentVariable("WEBSERVICOS_URL", "http://localhost:" + numero + "/WebServicos.svc");
             ApontarParaAzurite();
+        }
+
+        private static int PortaLivre()
+        {
+            var porta = new TcpListener(IPAddress.Loopback, 0);
+            porta.Start();
+            int numero = ((IPEndPoint)porta.LocalEndpoint).Port;
+            porta.Stop();
+            return numero;
+        }
+
+        /// <summary>
+        /// Aponta o cliente para um intermediário que repassa as buscas ao substituto e responde a
+        /// cada gravação (Registrar..., Atualizar...) com um SOAP fault: um web service que falha ao gravar.
+        /// </summary>
+        public void RecusarGravacoes()
+        {
+            string destino = Environment.GetEnvironmentVariable("WEBSERVICOS_URL");
+            int numero = PortaLivre();
+            _intermediario = new HttpListener();
+            _intermediario.Prefixes.Add("http://localhost:" + numero + "/");
+            _intermediario.Start();
+            var ouvinte = _intermediario;
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext contexto;
+                    try { contexto = ouvinte.GetContext(); } catch (Exception) { return; }
+                    string acao = contexto.Request.Headers["SOAPAction"];
+                    byte[] resposta;
+                    if (acao.Contains("/Registrar") || acao.Contains("/Atualizar"))
+                    {
+                        contexto.Response.StatusCode = 500;
+                        resposta = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><s:Fault>"
+                            + "<faultcode>s:Server</faultcode><faultstring>Gravação recusada</faultstring></s:Fault></s:Body></s:Envelope>");
+                    }
+                    else
+                        using (var pedido = new MemoryStream())
+                        using (var cliente = new WebClient())
+                        {
+                            contexto.Request.InputStream.CopyTo(pedido);
+                            cliente.Headers["Content-Type"] = contexto.Request.ContentType;
+                            cliente.Headers["SOAPAction"] = acao;
+                            resposta = cliente.UploadData(destino, pedido.ToArray());
+                        }
+                    contexto.Response.ContentType = "text/xml; charset=utf-8";
+                    contexto.Response.OutputStream.Write(resposta, 0, resposta.Length);
+                    contexto.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            Environment.SetEnvironmentVariable("WEBSERVICOS_URL", "http://localhost:" + numero + "/WebServicos.svc");
         }
 
         public static void ApontarParaAzurite()
@@ -62,6 +113,7 @@ namespace Testes.Sincronizacao
 
         public void Dispose()
         {
+            _intermediario?.Close();
             Servidor.Parar();
             Pasta.Dispose();
         }

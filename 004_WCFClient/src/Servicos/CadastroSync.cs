@@ -168,14 +168,14 @@ namespace WCFClient.Servicos
                 cadastroWeb.UrlFoto = CloudSync.UploadArquivo(AzureContainer.imagens, cadastroLocal.NomeFoto, diretorioFotosLocal);
             
 
-            _servicosWeb.RegistrarCadastroAsync(cadastroWeb);
+            _servicosWeb.RegistrarCadastro(cadastroWeb);
 
             // Extra fields and logistics are sent after the main record, keyed by the same ID.
             if (incluirCamposAdicionais)
             {
                 var cadastroCamposAdicionaisWeb = CadastroCamposAdicionaisConverter.Converter(cadastroLocal);
 
-                _servicosWeb.RegistrarCadastroCamposAdicionaisAsync(cadastroCamposAdicionaisWeb);
+                _servicosWeb.RegistrarCadastroCamposAdicionais(cadastroCamposAdicionaisWeb);
             }
 
             if (incluirLogistica)
@@ -183,7 +183,7 @@ namespace WCFClient.Servicos
                 var cadastroLogisticaWeb = CadastroLogisticaConverter.Converter(cadastroLocal);
                 InformarCamposLogistica(cadastroLogisticaWeb);
 
-                _servicosWeb.RegistrarCadastroLogisticaAsync(cadastroLogisticaWeb);
+                _servicosWeb.RegistrarCadastroLogistica(cadastroLogisticaWeb);
             }
         }
 
@@ -197,7 +197,7 @@ namespace WCFClient.Servicos
             if (!String.IsNullOrEmpty(cadastroLocal.NomeFoto))
                 cadastroWeb.UrlFoto = CloudSync.UploadArquivo(AzureContainer.imagens, cadastroLocal.NomeFoto, diretorioFotosLocal);
 
-            _servicosWeb.AtualizarCadastroAsync(cadastroWeb);
+            _servicosWeb.AtualizarCadastro(cadastroWeb);
 
             if (incluirCamposAdicionais)
             {
@@ -209,13 +209,13 @@ namespace WCFClient.Servicos
                 {
                     WCFCadastroCamposAdicionais newOne = new WCFCadastroCamposAdicionais() { ID = cadastroLocal.ID };
                     cadastroCamposAdicionaisWeb = CadastroCamposAdicionaisConverter.Converter(newOne, cadastroLocal);
-                    _servicosWeb.RegistrarCadastroCamposAdicionaisAsync(cadastroCamposAdicionaisWeb);
+                    _servicosWeb.RegistrarCadastroCamposAdicionais(cadastroCamposAdicionaisWeb);
                 }
                 else
                 {
                     cadastroCamposAdicionaisWeb = CadastroCamposAdicionaisConverter.Converter(cadastroCamposAdicionaisWeb, cadastroLocal);
 
-                    _servicosWeb.AtualizarCadastroCamposAdicionaisAsync(cadastroCamposAdicionaisWeb);
+                    _servicosWeb.AtualizarCadastroCamposAdicionais(cadastroCamposAdicionaisWeb);
                 }
             }
 
@@ -229,13 +229,13 @@ namespace WCFClient.Servicos
                     WCFCadastroLogistica newOne = new WCFCadastroLogistica() { ID = cadastroLocal.ID };
                     cadastroLogisticaWeb = CadastroLogisticaConverter.Converter(newOne, cadastroLocal);
                     InformarCamposLogistica(cadastroLogisticaWeb);
-                    _servicosWeb.RegistrarCadastroLogisticaAsync(cadastroLogisticaWeb);
+                    _servicosWeb.RegistrarCadastroLogistica(cadastroLogisticaWeb);
                 }
                 else
                 {
                     cadastroLogisticaWeb = CadastroLogisticaConverter.Converter(cadastroLogisticaWeb, cadastroLocal);
 
-                    _servicosWeb.AtualizarCadastroLogisticaAsync(cadastroLogisticaWeb);
+                    _servicosWeb.AtualizarCadastroLogistica(cadastroLogisticaWeb);
                 }
             }
         }

@@ -33,7 +33,7 @@ namespace WCFClient.Servicos
 
                 // Result blocks the calling thread until the upload completes, because the callers
                 // are synchronous.
-                urlArquivo = CloudSync.UploadArquivo(nomeImagem, Path.GetExtension(nomeImagem), arq, container).Result;
+                urlArquivo = CloudSync.UploadArquivo(Path.GetFileNameWithoutExtension(nomeImagem), Path.GetExtension(nomeImagem), arq, container).Result;
             }
             return urlArquivo;
         }

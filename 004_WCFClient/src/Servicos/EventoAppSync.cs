@@ -44,8 +44,9 @@ namespace WCFClient.Servicos
 
         /// <summary>
         /// Asks the service whether the event changed since
-        /// eventoAppLocal.DtHrUltAtualizacaoOnline. If it did, downloads the font, audios, gifs,
-        /// images and videos, and rewrites the matching fields of eventoAppLocal to local paths.
+        /// eventoAppLocal.DtHrUltAtualizacaoOnline. If it did, copies the server's record into
+        /// eventoAppLocal, downloads the font, audios, gifs, images and videos, and rewrites the
+        /// matching fields of eventoAppLocal to local paths.
         /// Returns true only when the service reported a change. BaixarArquivos and BaixarInfos are
         /// not part of this pass and must be called separately.
         /// </summary>
@@ -56,8 +57,7 @@ namespace WCFClient.Servicos
 
             // The service fills both out flags, and only possuiAtualizacao is read. Neither this
             // call nor BuscarEventoAppPorID below has a catch, so a service fault propagates
-            // before any file is downloaded. DtHrUltAtualizacaoOnline is sent but not changed by
-            // this method.
+            // before any file is downloaded.
             _servicosWeb.VerificarAtualizacaoOnline(
                 eventoAppLocal.IDEventoApp,
                 eventoAppLocal.DtHrUltAtualizacaoOnline,
@@ -68,6 +68,9 @@ namespace WCFClient.Servicos
             if (possuiAtualizacao)
             {
                 var eventoApp = _servicosWeb.BuscarEventoAppPorID(eventoAppLocal.IDEventoAppPC);
+                // The server record replaces the local fields, so the downloads below use its
+                // current media ids, font and DtHrUltAtualizacaoOnline.
+                EventoAppConverter.Converter(eventoAppLocal, eventoApp);
                 // The boolean results of these five calls are not read. Each Baixar method catches
                 // its own exceptions, so one category failing does not stop the next ones, and the
                 // method still returns true. Each call fetches or reads its own inputs, so none of
@@ -1433,60 +1436,59 @@ namespace WCFClient.Servicos
                                 diretorioArquivos);
                         }
 
-                        // Every non-empty VideoN gets a local path, including values the prefix
-                        // checks above skipped. For those slots the field names a file this method
-                        // did not download. An empty VideoN becomes string.Empty, which clears a
-                        // slot the server emptied.
-                        eventoAppLocal.Video1 = string.IsNullOrEmpty(eventoAppVideo.Video1) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video1));
-                        eventoAppLocal.Video2 = string.IsNullOrEmpty(eventoAppVideo.Video2) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video2));
-                        eventoAppLocal.Video3 = string.IsNullOrEmpty(eventoAppVideo.Video3) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video3));
-                        eventoAppLocal.Video4 = string.IsNullOrEmpty(eventoAppVideo.Video4) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video4));
-                        eventoAppLocal.Video5 = string.IsNullOrEmpty(eventoAppVideo.Video5) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video5));
-                        eventoAppLocal.Video6 = string.IsNullOrEmpty(eventoAppVideo.Video6) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video6));
-                        eventoAppLocal.Video7 = string.IsNullOrEmpty(eventoAppVideo.Video7) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video7));
-                        eventoAppLocal.Video8 = string.IsNullOrEmpty(eventoAppVideo.Video8) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video8));
-                        eventoAppLocal.Video9 = string.IsNullOrEmpty(eventoAppVideo.Video9) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video9));
-                        eventoAppLocal.Video10 = string.IsNullOrEmpty(eventoAppVideo.Video10) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video10));
-                        eventoAppLocal.Video11 = string.IsNullOrEmpty(eventoAppVideo.Video11) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video11));
-                        eventoAppLocal.Video12 = string.IsNullOrEmpty(eventoAppVideo.Video12) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video12));
-                        eventoAppLocal.Video13 = string.IsNullOrEmpty(eventoAppVideo.Video13) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video13));
-                        eventoAppLocal.Video14 = string.IsNullOrEmpty(eventoAppVideo.Video14) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video14));
-                        eventoAppLocal.Video15 = string.IsNullOrEmpty(eventoAppVideo.Video15) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video15));
-                        eventoAppLocal.Video16 = string.IsNullOrEmpty(eventoAppVideo.Video16) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video16));
-                        eventoAppLocal.Video17 = string.IsNullOrEmpty(eventoAppVideo.Video17) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video17));
-                        eventoAppLocal.Video18 = string.IsNullOrEmpty(eventoAppVideo.Video18) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video18));
-                        eventoAppLocal.Video19 = string.IsNullOrEmpty(eventoAppVideo.Video19) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video19));
-                        eventoAppLocal.Video20 = string.IsNullOrEmpty(eventoAppVideo.Video20) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video20));
-                        eventoAppLocal.Video21 = string.IsNullOrEmpty(eventoAppVideo.Video21) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video21));
-                        eventoAppLocal.Video22 = string.IsNullOrEmpty(eventoAppVideo.Video22) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video22));
-                        eventoAppLocal.Video23 = string.IsNullOrEmpty(eventoAppVideo.Video23) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video23));
-                        eventoAppLocal.Video24 = string.IsNullOrEmpty(eventoAppVideo.Video24) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video24));
-                        eventoAppLocal.Video25 = string.IsNullOrEmpty(eventoAppVideo.Video25) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video25));
-                        eventoAppLocal.Video26 = string.IsNullOrEmpty(eventoAppVideo.Video26) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video26));
-                        eventoAppLocal.Video27 = string.IsNullOrEmpty(eventoAppVideo.Video27) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video27));
-                        eventoAppLocal.Video28 = string.IsNullOrEmpty(eventoAppVideo.Video28) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video28));
-                        eventoAppLocal.Video29 = string.IsNullOrEmpty(eventoAppVideo.Video29) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video29));
-                        eventoAppLocal.Video30 = string.IsNullOrEmpty(eventoAppVideo.Video30) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video30));
-                        eventoAppLocal.Video31 = string.IsNullOrEmpty(eventoAppVideo.Video31) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video31));
-                        eventoAppLocal.Video32 = string.IsNullOrEmpty(eventoAppVideo.Video32) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video32));
-                        eventoAppLocal.Video33 = string.IsNullOrEmpty(eventoAppVideo.Video33) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video33));
-                        eventoAppLocal.Video34 = string.IsNullOrEmpty(eventoAppVideo.Video34) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video34));
-                        eventoAppLocal.Video35 = string.IsNullOrEmpty(eventoAppVideo.Video35) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video35));
-                        eventoAppLocal.Video36 = string.IsNullOrEmpty(eventoAppVideo.Video36) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video36));
-                        eventoAppLocal.Video37 = string.IsNullOrEmpty(eventoAppVideo.Video37) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video37));
-                        eventoAppLocal.Video38 = string.IsNullOrEmpty(eventoAppVideo.Video38) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video38));
-                        eventoAppLocal.Video39 = string.IsNullOrEmpty(eventoAppVideo.Video39) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video39));
-                        eventoAppLocal.Video40 = string.IsNullOrEmpty(eventoAppVideo.Video40) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video40));
-                        eventoAppLocal.Video41 = string.IsNullOrEmpty(eventoAppVideo.Video41) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video41));
-                        eventoAppLocal.Video42 = string.IsNullOrEmpty(eventoAppVideo.Video42) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video42));
-                        eventoAppLocal.Video43 = string.IsNullOrEmpty(eventoAppVideo.Video43) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video43));
-                        eventoAppLocal.Video44 = string.IsNullOrEmpty(eventoAppVideo.Video44) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video44));
-                        eventoAppLocal.Video45 = string.IsNullOrEmpty(eventoAppVideo.Video45) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video45));
-                        eventoAppLocal.Video46 = string.IsNullOrEmpty(eventoAppVideo.Video46) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video46));
-                        eventoAppLocal.Video47 = string.IsNullOrEmpty(eventoAppVideo.Video47) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video47));
-                        eventoAppLocal.Video48 = string.IsNullOrEmpty(eventoAppVideo.Video48) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video48));
-                        eventoAppLocal.Video49 = string.IsNullOrEmpty(eventoAppVideo.Video49) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video49));
-                        eventoAppLocal.Video50 = string.IsNullOrEmpty(eventoAppVideo.Video50) ? string.Empty : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video50));
+                        // Every downloaded VideoN gets a local path. A value the prefix checks
+                        // above skipped keeps the server's reference. An empty VideoN becomes
+                        // string.Empty, which clears a slot the server emptied.
+                        eventoAppLocal.Video1 = string.IsNullOrEmpty(eventoAppVideo.Video1) ? string.Empty : !eventoAppVideo.Video1.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video1 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video1));
+                        eventoAppLocal.Video2 = string.IsNullOrEmpty(eventoAppVideo.Video2) ? string.Empty : !eventoAppVideo.Video2.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video2 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video2));
+                        eventoAppLocal.Video3 = string.IsNullOrEmpty(eventoAppVideo.Video3) ? string.Empty : !eventoAppVideo.Video3.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video3 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video3));
+                        eventoAppLocal.Video4 = string.IsNullOrEmpty(eventoAppVideo.Video4) ? string.Empty : !eventoAppVideo.Video4.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video4 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video4));
+                        eventoAppLocal.Video5 = string.IsNullOrEmpty(eventoAppVideo.Video5) ? string.Empty : !eventoAppVideo.Video5.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video5 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video5));
+                        eventoAppLocal.Video6 = string.IsNullOrEmpty(eventoAppVideo.Video6) ? string.Empty : !eventoAppVideo.Video6.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video6 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video6));
+                        eventoAppLocal.Video7 = string.IsNullOrEmpty(eventoAppVideo.Video7) ? string.Empty : !eventoAppVideo.Video7.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video7 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video7));
+                        eventoAppLocal.Video8 = string.IsNullOrEmpty(eventoAppVideo.Video8) ? string.Empty : !eventoAppVideo.Video8.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video8 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video8));
+                        eventoAppLocal.Video9 = string.IsNullOrEmpty(eventoAppVideo.Video9) ? string.Empty : !eventoAppVideo.Video9.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video9 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video9));
+                        eventoAppLocal.Video10 = string.IsNullOrEmpty(eventoAppVideo.Video10) ? string.Empty : !eventoAppVideo.Video10.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video10 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video10));
+                        eventoAppLocal.Video11 = string.IsNullOrEmpty(eventoAppVideo.Video11) ? string.Empty : !eventoAppVideo.Video11.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video11 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video11));
+                        eventoAppLocal.Video12 = string.IsNullOrEmpty(eventoAppVideo.Video12) ? string.Empty : !eventoAppVideo.Video12.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video12 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video12));
+                        eventoAppLocal.Video13 = string.IsNullOrEmpty(eventoAppVideo.Video13) ? string.Empty : !eventoAppVideo.Video13.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video13 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video13));
+                        eventoAppLocal.Video14 = string.IsNullOrEmpty(eventoAppVideo.Video14) ? string.Empty : !eventoAppVideo.Video14.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video14 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video14));
+                        eventoAppLocal.Video15 = string.IsNullOrEmpty(eventoAppVideo.Video15) ? string.Empty : !eventoAppVideo.Video15.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video15 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video15));
+                        eventoAppLocal.Video16 = string.IsNullOrEmpty(eventoAppVideo.Video16) ? string.Empty : !eventoAppVideo.Video16.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video16 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video16));
+                        eventoAppLocal.Video17 = string.IsNullOrEmpty(eventoAppVideo.Video17) ? string.Empty : !eventoAppVideo.Video17.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video17 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video17));
+                        eventoAppLocal.Video18 = string.IsNullOrEmpty(eventoAppVideo.Video18) ? string.Empty : !eventoAppVideo.Video18.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video18 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video18));
+                        eventoAppLocal.Video19 = string.IsNullOrEmpty(eventoAppVideo.Video19) ? string.Empty : !eventoAppVideo.Video19.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video19 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video19));
+                        eventoAppLocal.Video20 = string.IsNullOrEmpty(eventoAppVideo.Video20) ? string.Empty : !eventoAppVideo.Video20.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video20 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video20));
+                        eventoAppLocal.Video21 = string.IsNullOrEmpty(eventoAppVideo.Video21) ? string.Empty : !eventoAppVideo.Video21.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video21 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video21));
+                        eventoAppLocal.Video22 = string.IsNullOrEmpty(eventoAppVideo.Video22) ? string.Empty : !eventoAppVideo.Video22.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video22 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video22));
+                        eventoAppLocal.Video23 = string.IsNullOrEmpty(eventoAppVideo.Video23) ? string.Empty : !eventoAppVideo.Video23.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video23 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video23));
+                        eventoAppLocal.Video24 = string.IsNullOrEmpty(eventoAppVideo.Video24) ? string.Empty : !eventoAppVideo.Video24.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video24 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video24));
+                        eventoAppLocal.Video25 = string.IsNullOrEmpty(eventoAppVideo.Video25) ? string.Empty : !eventoAppVideo.Video25.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video25 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video25));
+                        eventoAppLocal.Video26 = string.IsNullOrEmpty(eventoAppVideo.Video26) ? string.Empty : !eventoAppVideo.Video26.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video26 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video26));
+                        eventoAppLocal.Video27 = string.IsNullOrEmpty(eventoAppVideo.Video27) ? string.Empty : !eventoAppVideo.Video27.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video27 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video27));
+                        eventoAppLocal.Video28 = string.IsNullOrEmpty(eventoAppVideo.Video28) ? string.Empty : !eventoAppVideo.Video28.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video28 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video28));
+                        eventoAppLocal.Video29 = string.IsNullOrEmpty(eventoAppVideo.Video29) ? string.Empty : !eventoAppVideo.Video29.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video29 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video29));
+                        eventoAppLocal.Video30 = string.IsNullOrEmpty(eventoAppVideo.Video30) ? string.Empty : !eventoAppVideo.Video30.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video30 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video30));
+                        eventoAppLocal.Video31 = string.IsNullOrEmpty(eventoAppVideo.Video31) ? string.Empty : !eventoAppVideo.Video31.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video31 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video31));
+                        eventoAppLocal.Video32 = string.IsNullOrEmpty(eventoAppVideo.Video32) ? string.Empty : !eventoAppVideo.Video32.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video32 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video32));
+                        eventoAppLocal.Video33 = string.IsNullOrEmpty(eventoAppVideo.Video33) ? string.Empty : !eventoAppVideo.Video33.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video33 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video33));
+                        eventoAppLocal.Video34 = string.IsNullOrEmpty(eventoAppVideo.Video34) ? string.Empty : !eventoAppVideo.Video34.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video34 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video34));
+                        eventoAppLocal.Video35 = string.IsNullOrEmpty(eventoAppVideo.Video35) ? string.Empty : !eventoAppVideo.Video35.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video35 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video35));
+                        eventoAppLocal.Video36 = string.IsNullOrEmpty(eventoAppVideo.Video36) ? string.Empty : !eventoAppVideo.Video36.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video36 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video36));
+                        eventoAppLocal.Video37 = string.IsNullOrEmpty(eventoAppVideo.Video37) ? string.Empty : !eventoAppVideo.Video37.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video37 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video37));
+                        eventoAppLocal.Video38 = string.IsNullOrEmpty(eventoAppVideo.Video38) ? string.Empty : !eventoAppVideo.Video38.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video38 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video38));
+                        eventoAppLocal.Video39 = string.IsNullOrEmpty(eventoAppVideo.Video39) ? string.Empty : !eventoAppVideo.Video39.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video39 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video39));
+                        eventoAppLocal.Video40 = string.IsNullOrEmpty(eventoAppVideo.Video40) ? string.Empty : !eventoAppVideo.Video40.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video40 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video40));
+                        eventoAppLocal.Video41 = string.IsNullOrEmpty(eventoAppVideo.Video41) ? string.Empty : !eventoAppVideo.Video41.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video41 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video41));
+                        eventoAppLocal.Video42 = string.IsNullOrEmpty(eventoAppVideo.Video42) ? string.Empty : !eventoAppVideo.Video42.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video42 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video42));
+                        eventoAppLocal.Video43 = string.IsNullOrEmpty(eventoAppVideo.Video43) ? string.Empty : !eventoAppVideo.Video43.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video43 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video43));
+                        eventoAppLocal.Video44 = string.IsNullOrEmpty(eventoAppVideo.Video44) ? string.Empty : !eventoAppVideo.Video44.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video44 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video44));
+                        eventoAppLocal.Video45 = string.IsNullOrEmpty(eventoAppVideo.Video45) ? string.Empty : !eventoAppVideo.Video45.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video45 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video45));
+                        eventoAppLocal.Video46 = string.IsNullOrEmpty(eventoAppVideo.Video46) ? string.Empty : !eventoAppVideo.Video46.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video46 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video46));
+                        eventoAppLocal.Video47 = string.IsNullOrEmpty(eventoAppVideo.Video47) ? string.Empty : !eventoAppVideo.Video47.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video47 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video47));
+                        eventoAppLocal.Video48 = string.IsNullOrEmpty(eventoAppVideo.Video48) ? string.Empty : !eventoAppVideo.Video48.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video48 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video48));
+                        eventoAppLocal.Video49 = string.IsNullOrEmpty(eventoAppVideo.Video49) ? string.Empty : !eventoAppVideo.Video49.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video49 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video49));
+                        eventoAppLocal.Video50 = string.IsNullOrEmpty(eventoAppVideo.Video50) ? string.Empty : !eventoAppVideo.Video50.StartsWith("https://midia.example/videos/") ? eventoAppVideo.Video50 : Path.Combine(diretorioArquivos, FuncoesUteis.BuscarNomeArquivo(eventoAppVideo.Video50));
 
                         eventoAppVideo = null;
                     }

@@ -27,12 +27,12 @@ namespace WCFClient.Servicos
             _servicosWeb = new WebServicos.WebServicos();
         }
 
-        bool valor;
         /// <summary>
         /// Info picks the lookup key. "1" matches the scanned code against the barcode number, and
         /// "2" and "3" both match against the RFID125 number. Any other value matches nothing, so
         /// nothing is sent. When sincronizarTodosOsDados is false, only scans still marked as
-        /// pending are read. The return value reflects the last upload attempted in this call.
+        /// pending are read. The return value reflects the last upload attempted in this call, and
+        /// is true when there is nothing to upload.
         /// </summary>
         public bool AtualizarServidorWeb(string idEvento, string Info, bool sincronizarTodosOsDados = false)
         {
@@ -40,6 +40,7 @@ namespace WCFClient.Servicos
             // same ServerSync value.
             DateTime? ultimaSincronizacaoLocal = DateTime.Now; ;
             string retorno = string.Empty;
+            bool valor = true;
 
 
             List<Leitura> items = new List<Leitura>();
