@@ -120,8 +120,8 @@ namespace APP01_Android
         }
 
         /// <summary>
-        /// Returns true even when no event matches the number. A null _eventoApp then fails later
-        /// in ProcurarCadastro rather than here.
+        /// Returns false when no event matches the number, so ProcurarCadastro never sees a null
+        /// _eventoApp.
         /// </summary>
         public bool CarregarEvento()
         {
@@ -129,7 +129,7 @@ namespace APP01_Android
             try
             {
                 _eventoApp = _servicosEventoAppLocal.BuscarPorNumeroConfiguracao(_numeroConfiguracao);
-                return true;
+                return _eventoApp != null;
             }
             catch(System.Exception e)
             {

@@ -350,6 +350,10 @@ namespace APP01_Android
                     // A configuration number not yet stored locally. A different event wipes all
                     // local data; the same event clears only the previous readings.
                     _eventoAppLocal = _eventoAppWeb;
+                    // Infos and images are downloaded before anything local is deleted, so a
+                    // failed download leaves the stored event and its data as they were.
+                    _servicosEventoAPPWeb.BaixarInfos(_eventoAppLocal);                    
+                    _servicosEventoAPPWeb.BaixarImagens(_eventoAppLocal, _dirArquivos);
                     //Verificar se o evento local é diferente do web
 
                     var eventoAppAntigo = _servicosEventoAppLocal.BuscarPorIDAPP(_idApp);
@@ -369,8 +373,6 @@ namespace APP01_Android
                     // Old rows for this app are removed before the new event is saved, which keeps
                     // the one-event-per-app rule used by BuscarPorIDAPP.
                     _servicosEventoAppLocal.DeletarTudo(_idApp);
-                    _servicosEventoAPPWeb.BaixarInfos(_eventoAppLocal);                    
-                    _servicosEventoAPPWeb.BaixarImagens(_eventoAppLocal, _dirArquivos);
                     _servicosEventoAppLocal.Registrar(_eventoAppLocal);
 
                 }

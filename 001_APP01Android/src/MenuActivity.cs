@@ -327,11 +327,15 @@ namespace APP01_Android
 
                     try
                     {
+                        var sucesso = false;
                         await Task.Run(() =>
                         {
-                            SyncLeiturasWeb();
+                            sucesso = SyncLeiturasWeb();
                         });
-                        ExibirMensagem("Leituras sincronizadas com sucesso", ToastLength.Long);
+                        if (sucesso == true)
+                            ExibirMensagem("Leituras sincronizadas com sucesso", ToastLength.Long);
+                        else
+                            ExibirMensagem("Erro ao realizar a Syncronizacao das leituras", ToastLength.Long);
                     }
                     catch (Exception)
                     {

@@ -74,8 +74,9 @@ namespace APP01_Android
             if (requestCode == RequestId)
             {
                 // Only the first result, read external storage, decides whether the app continues.
-                // A denied write or network permission does not stop startup.
-                if(grantResults[0] == Android.Content.PM.Permission.Granted)
+                // A denied write or network permission does not stop startup. An interrupted
+                // request brings empty arrays and counts as denied.
+                if(grantResults.Length > 0 && grantResults[0] == Android.Content.PM.Permission.Granted)
                 {
                     IniciarApp();
                     ExibirMensagem("Permissões concedidas, obrigado.", ToastLength.Long);

@@ -59,7 +59,8 @@ namespace Testes.Telas
         {
             using (new WebServicoNaMaquina(Dados.Evento(), Dados.Infos(),
                 Dados.Evento(chave: "1111.2222.3333"), Dados.Infos(chave: "1111.2222.3333"),
-                Dados.Evento(idEvento: "EV2", chave: "4444.5555.6666"), Dados.Infos(chave: "4444.5555.6666")))
+                Dados.Evento(idEvento: "EV2", chave: "4444.5555.6666"), Dados.Infos(chave: "4444.5555.6666"),
+                Dados.Evento(idEvento: "EV3", chave: "7777.8888.9999")))
             using (var aparelho = new AparelhoNaMaquina())
             {
                 aparelho.Fazer("press Permitir");
@@ -77,6 +78,10 @@ namespace Testes.Telas
                 aparelho.Fazer("type txtChaveEvento 444455556666");
                 Mostra("toast: Dados Carregados com sucesso", aparelho.Fazer("tap btnDownload"));
                 Assert.Equal(0, new CadastroServicos(aparelho.PastaDoApp).BuscarQtde("EV1"));
+                Assert.Equal("EV2", new EventoAppServicos(aparelho.PastaDoApp).Listar().Single().IDEvento);
+
+                aparelho.Fazer("type txtChaveEvento 777788889999");
+                Mostra("toast: Configuração não localizada.", aparelho.Fazer("tap btnDownload"));
                 Assert.Equal("EV2", new EventoAppServicos(aparelho.PastaDoApp).Listar().Single().IDEvento);
             }
         }

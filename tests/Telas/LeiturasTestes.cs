@@ -60,6 +60,13 @@ namespace Testes.Telas
                 Mostra("toast: Leituras sincronizadas com sucesso", tela);
                 Mostra("txtLeiturasPendentes TextView \"1\"", tela);
                 Assert.Equal("C1", servicos.Servidor.Registros("Leitura").Single().Elements().Single(e => e.Name.LocalName == "IDCadastro").Value);
+
+                aparelho.GuardarLeitura("1002", System.DateTime.Now);
+                servicos.Servidor.Parar();
+                aparelho.Fazer("tap btnSincronizar");
+                tela = aparelho.Fazer("press Sim");
+                Mostra("toast: Erro ao realizar a Syncronizacao das leituras", tela);
+                Mostra("txtLeiturasPendentes TextView \"2\"", tela);
             }
         }
     }
